@@ -1,0 +1,667 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.Office.Core;
+using Microsoft.Office.Interop.PowerPoint;
+using Microsoft.Office.Tools.Ribbon;
+using Excel = Microsoft.Office.Interop.Excel;
+using System.Windows.Forms;
+using System.Drawing;
+using PowerUpKit_VSTO.Model;
+
+namespace PowerUpKit_VSTO.Controller
+{
+    /// <summary>
+    /// Builds a schedule chart on the first slide of the current selection from the public fields
+    /// below. The caller fills those fields and calls setActiveSelection before either method here,
+    /// because both read activeSelection.SlideRange[1].
+    /// </summary>
+    class GanntChartController
+    {
+        private Microsoft.Office.Interop.PowerPoint.Application pptApp;
+        private Microsoft.Office.Interop.PowerPoint.Selection activeSelection;
+        private Microsoft.Office.Interop.PowerPoint.Presentation activePresentation;
+        public String ExcelFileFullPath;
+        public String targetSheetName;
+
+        //フォーム要素を保持する変数
+        public String TermUnit;
+        public String StartTextBoxText;
+        public String EndTextBoxText;
+        public int LastCheckedItemIndex = 0;
+        public DateTime StartDatetime;
+        public DateTime EndDatetime;
+        public String DateTextFormat;
+        public int LastCheckedIndex = 0;
+
+
+        public float ColumnsHorizontalMargin;
+        public float ColumnsVerticalMargin;
+        public float OneColumnWidth;
+        public float OneColumnHeight;
+
+        //取得した期間情報の配列
+        public double ColumnsCount = 0;
+        public int Count = 0;
+        public double FirstRemainderDyas = 0;
+        public double SecondRemainderDays = 0;
+        public float FirstRemainderCount = 0;
+        public float SecondRemainderCount = 0;
+        public DateTime FirstTermEnd = new DateTime();
+        public DateTime LastTermFirst = new DateTime();
+
+        //タスク用のデータを保持する変数
+        public float LeftCm;
+        public float TopCm;
+        public float HorizontalSpanCm;
+        public float VerticalSpanCm;
+        public float HeaderFontSize = 0;
+        public float HeaderWidthCm = 0;
+        public float HeaderHeightCm = 0;
+
+        /// <summary>
+        /// Used as the length of every vertical divider, measured down from the bottom of the
+        /// header row. insertGanntChart reads this field as it stands and never computes it.
+        /// </summary>
+        public float sumWidth;
+        public float sumHeight;
+
+        public List<GanntCahrtTask> GanntCahrtTasks = new List<GanntCahrtTask>();
+        public float LineWeight = 1.5f;
+
+        public GanntChartController(Microsoft.Office.Interop.PowerPoint.Application pptApp_)
+        {
+            pptApp = pptApp_;
+        }
+
+        public void setActiveSelection(Microsoft.Office.Interop.PowerPoint.Selection sel)
+        {
+            activeSelection = sel;
+        }
+
+        /// <summary>
+        /// Returns the height PowerPoint gives a two-line text box at the given font size. It
+        /// measures this by adding a temporary shape, letting it auto-size to two one-character
+        /// lines, reading the height, and deleting it. The value is only returned; the sumHeight
+        /// field of the same name is left unchanged.
+        /// </summary>
+        public float FitHeaderHeight(float fontSize)
+        {
+
+            float sumHeight = 0;
+            // 縦横のサイズ取得のためのshape追加
+            Slide slide = this.activeSelection.SlideRange[1];
+            Shape shape = slide.Shapes.AddShape(Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, 0, 0, 0, 0);
+            shape.TextFrame2.TextRange.Font.Size = fontSize;
+            // Auto-size must be set before the text goes in, so the height read back is the one
+            // fitted to the text.
+            shape.TextFrame2.AutoSize = MsoAutoSize.msoAutoSizeShapeToFitText;
+            shape.TextFrame2.TextRange.Text = "-" + Environment.NewLine + "-";
+            sumHeight = shape.Height;
+            // Deleted right after measuring, so the slide is left with no extra shape.
+            shape.Delete();
+
+            return sumHeight;
+
+
+        }
+
+        /// <summary>
+        /// Draws the header row, the column dividers and, for "Year" only, one bar per task, all
+        /// onto the first slide of the selection. TermUnit must exactly match one of the case
+        /// labels below; any other value draws nothing, and "Week" draws nothing either.
+        /// </summary>
+        public void insertGanntChart()
+        {
+            //取得した情報から表を作成する
+
+            //表の始点を指定する
+            float currentValueX = 0f;
+            float currentValueY = 0f;
+            float baseValueX = 0f;
+            float baseValueY = 0f;
+            float currentSpanY = 0f;
+            String currentTaskRectText;
+
+            // Only the X start and the task rows use LeftCm and TopCm. Headers are always placed
+            // at top 0, and dividers start at currentValueY, which stays 0.
+            baseValueX = UtilCalculator.CastCmToPixcel(this.LeftCm);
+            currentValueX = baseValueX;
+            baseValueY = UtilCalculator.CastCmToPixcel(this.TopCm);
+
+
+
+
+
+            //表のサイズを設定する
+
+            this.ColumnsVerticalMargin = UtilCalculator.CastCmToPixcel(this.VerticalSpanCm);
+            this.ColumnsHorizontalMargin = UtilCalculator.CastCmToPixcel(this.HorizontalSpanCm);
+            this.OneColumnWidth = UtilCalculator.CastCmToPixcel(this.HeaderWidthCm);
+            this.OneColumnHeight = UtilCalculator.CastCmToPixcel(this.HeaderHeightCm);
+            //表を出力
+            Slide slide = this.activeSelection.SlideRange[1];
+            Shape shape;
+            Shape heder;
+
+            // Each unit follows the same pattern: an optional partial first column
+            // (FirstRemainderCount), then the full columns, then an optional partial last column
+            // (SecondRemainderCount), then a closing solid line at the final X.
+            switch (TermUnit)
+            {
+                case "Year":
+                    // A partial first column is FirstRemainderCount column-widths wide. For
+                    // example, 0.5 × 80 = 40 wide. It sits flush at the start with no margin
+                    // before it.
+                    if (this.FirstRemainderCount > 0)
+                    {
+                        //最初に挿入する垂直ヘッダー
+                        shape = slide.Shapes.AddLine(currentValueX, currentValueY + OneColumnHeight, currentValueX, currentValueY + OneColumnHeight + sumHeight);
+                        shape.Line.DashStyle = MsoLineDashStyle.msoLineSolid;
+                        // The opening line is thicker than the later dividers, which use
+                        // LineWeight.
+                        shape.Line.Weight = 3f;
+                        // Grey, white and black have equal channels, so the byte order of ToArgb
+                        // does not change these colours.
+                        shape.Line.ForeColor.RGB = Color.FromArgb(127, 127, 127).ToArgb();
+
+                        //最初に期間の一週目を挿入する
+                        heder = slide.Shapes.AddShape(Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, currentValueX, 0f, OneColumnWidth * this.FirstRemainderCount, OneColumnHeight);
+                        heder.Fill.ForeColor.RGB = Color.FromArgb(255, 255, 255).ToArgb();
+                        heder.Line.ForeColor.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        heder.TextFrame.TextRange.Font.Color.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        heder.TextFrame2.TextRange.Font.Size = HeaderFontSize;
+                        heder.TextFrame2.WordWrap = Microsoft.Office.Core.MsoTriState.msoFalse;
+
+                        heder.TextFrame2.TextRange.Text = StartDatetime.ToString("yyyy") + Environment.NewLine + StartDatetime.ToString("M/d") + " - " + this.FirstTermEnd.ToString("M/d");
+                        currentValueX = currentValueX + heder.Width;
+
+                    }
+                    else
+                    {
+                        // With no partial first column, X is pulled back by one margin. The first
+                        // full column is placed at X + margin, so it then starts exactly at the
+                        // base X.
+                        currentValueX = currentValueX - this.ColumnsHorizontalMargin;
+                    }
+
+                    // Runs Count times. Column i is labelled with the year StartDatetime + i, as a
+                    // full 1/1 - 12/31 span.
+                    for (int i = 1; i < Count + 1; i++)
+                    {
+                        // The solid line is used only when the column edge lies exactly at X 0,
+                        // that is, a chart starting at the slide's left edge with no partial first
+                        // column.
+                        if (currentValueX == 0f)
+                        {
+                            shape = slide.Shapes.AddLine(currentValueX, currentValueY + OneColumnHeight, currentValueX, currentValueY + OneColumnHeight + sumHeight);
+                            shape.Line.DashStyle = MsoLineDashStyle.msoLineSolid;
+                            shape.Line.Weight = this.LineWeight;
+                            shape.Line.ForeColor.RGB = Color.FromArgb(127, 127, 127).ToArgb();
+                        }
+                        else
+                        {
+                            // Dashed dividers are centred in the gap between columns, half a
+                            // margin to the right of the previous column's edge.
+                            shape = slide.Shapes.AddLine(currentValueX + (ColumnsHorizontalMargin / 2), currentValueY + OneColumnHeight, currentValueX + (ColumnsHorizontalMargin / 2), currentValueY + OneColumnHeight + sumHeight);
+                            shape.Line.DashStyle = MsoLineDashStyle.msoLineLongDash;
+                            shape.Line.Weight = this.LineWeight;
+                            shape.Line.ForeColor.RGB = Color.FromArgb(127, 127, 127).ToArgb();
+                        }
+                        //ヘッダーのスタイル
+                        heder = slide.Shapes.AddShape(Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, currentValueX + ColumnsHorizontalMargin, 0f, OneColumnWidth, OneColumnHeight);
+                        heder.Fill.ForeColor.RGB = Color.FromArgb(255, 255, 255).ToArgb();
+                        heder.Line.ForeColor.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        heder.TextFrame.TextRange.Font.Color.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        heder.TextFrame2.WordWrap = Microsoft.Office.Core.MsoTriState.msoFalse;
+                        heder.TextFrame2.TextRange.Font.Size = HeaderFontSize;
+                        heder.TextFrame2.TextRange.Text = this.StartDatetime.AddYears(i).ToString("yyyy") + Environment.NewLine
+                            + "1/1" + " - " + 12 + "/" + "31";
+
+                        // The next column is placed from this header's actual right edge, as
+                        // PowerPoint reports it.
+                        currentValueX = heder.Left + heder.Width;
+                    }
+                    if (this.SecondRemainderCount > 0)
+                    {
+                        shape = slide.Shapes.AddLine(currentValueX + (ColumnsHorizontalMargin / 2), currentValueY + OneColumnHeight, currentValueX + (ColumnsHorizontalMargin / 2), currentValueY + OneColumnHeight + sumHeight);
+                        shape.Line.DashStyle = MsoLineDashStyle.msoLineLongDash;
+                        shape.Line.Weight = this.LineWeight;
+                        shape.Line.ForeColor.RGB = Color.FromArgb(127, 127, 127).ToArgb();
+
+                        heder = slide.Shapes.AddShape(Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, currentValueX + ColumnsHorizontalMargin, 0f, OneColumnWidth * this.SecondRemainderCount, OneColumnHeight);
+                        heder.Fill.ForeColor.RGB = Color.FromArgb(255, 255, 255).ToArgb();
+                        heder.Line.ForeColor.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        heder.TextFrame.TextRange.Font.Color.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        heder.TextFrame2.WordWrap = Microsoft.Office.Core.MsoTriState.msoFalse;
+                        heder.TextFrame2.TextRange.Font.Size = HeaderFontSize;
+                        // The year comes from the day after FirstTermEnd moved forward by Count
+                        // years. The span runs from 1/1 to the end date.
+                        heder.TextFrame2.TextRange.Text = this.FirstTermEnd.AddYears(Count).AddDays(1).ToString("yyyy") + Environment.NewLine + "1/1" + " - " + this.EndDatetime.ToString("M/d");
+                        currentValueX = heder.Left + heder.Width;
+
+                    }
+
+                    // The closing line goes at the right edge of the last header drawn, with no
+                    // margin.
+                    shape = slide.Shapes.AddLine(currentValueX, currentValueY + OneColumnHeight, currentValueX, currentValueY + OneColumnHeight + sumHeight);
+                    shape.Line.DashStyle = MsoLineDashStyle.msoLineSolid;
+                    shape.Line.Weight = this.LineWeight;
+                    shape.Line.ForeColor.RGB = Color.FromArgb(127, 127, 127).ToArgb();
+
+                    //taskテキストの挿入
+                    for (int i = 0; i < GanntCahrtTasks.Count; i++)
+                    {
+                        // A task is drawn when its start falls in [StartDatetime, EndDatetime) or
+                        // its end falls in (StartDatetime, EndDatetime]. A task that spans the
+                        // whole range on both sides matches neither test and is skipped.
+                        if ((StartDatetime <= GanntCahrtTasks[i].StartDate && GanntCahrtTasks[i].StartDate < EndDatetime) || (StartDatetime < GanntCahrtTasks[i].EndDate && GanntCahrtTasks[i].EndDate <= EndDatetime))
+                        {
+
+
+
+                            float taskTextBossX = 0f;
+                            float taskTextBossWidth = 0f;
+                            // A task starting on or before the chart start is clipped to the left
+                            // edge.
+                            if (StartDatetime >= GanntCahrtTasks[i].StartDate)
+                            {
+
+                                taskTextBossX = baseValueX;
+
+                            }
+                            else if (StartDatetime.AddDays(this.FirstRemainderDyas) == GanntCahrtTasks[i].StartDate)
+                            {
+                                taskTextBossX = baseValueX + OneColumnWidth * this.FirstRemainderCount;
+                            }
+                            else if (StartDatetime.AddDays(this.FirstRemainderDyas) > GanntCahrtTasks[i].StartDate)
+                            {
+                                // A start inside the partial first year is placed in proportion to
+                                // a 365-day year. For example, 73 days in with a width of 100
+                                // gives an offset of 20.
+                                taskTextBossX = baseValueX + (GanntCahrtTasks[i].StartDate - StartDatetime).Days / 365f * OneColumnWidth;
+                            }
+
+
+                            else
+                            {
+                                // Any later start uses a fixed offset of 100 from the base X,
+                                // whatever the date.
+                                taskTextBossX = baseValueX + 100;
+                            }
+
+
+                            // Every bar runs to the right edge of the last header. A bar whose end
+                            // differs from EndDatetime is shortened by a fixed 100.
+                            if (EndDatetime!= GanntCahrtTasks[i].EndDate)
+                            {
+                                taskTextBossWidth = currentValueX - taskTextBossX - 100;
+                            }
+                            else
+                            {
+                                taskTextBossWidth = currentValueX - taskTextBossX;
+                            }
+
+                            // The bar text is "No: name" on one line, then "start ~ end" in
+                            // yyyy/M/d form.
+                            currentTaskRectText = GanntCahrtTasks[i].SequenceNo + ": " + GanntCahrtTasks[i].TaskName + Environment.NewLine + GanntCahrtTasks[i].StartDate.ToString("yyyy/M/d");
+                            currentTaskRectText = currentTaskRectText + " ~ " + GanntCahrtTasks[i].EndDate.ToString("yyyy/M/d");
+                            // Task i goes in row i + 1 under the header. For example, with a
+                            // height of 30 and a margin of 10, task 0 sits at base Y + 40 and task
+                            // 1 at base Y + 80. Skipped tasks still use up their row.
+                            shape = slide.Shapes.AddShape(GanntCahrtTasks[i].AutoShapeType, taskTextBossX, baseValueY + (OneColumnHeight + ColumnsVerticalMargin) * (i + 1), taskTextBossWidth, OneColumnHeight);
+                            shape.Fill.ForeColor.RGB = GanntCahrtTasks[i].FillColor;
+                            shape.Line.ForeColor.RGB = GanntCahrtTasks[i].LineColor;
+                            shape.Line.Weight = GanntCahrtTasks[i].LineWeight;
+                            shape.TextFrame.TextRange.Font.Color.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                            shape.TextFrame2.WordWrap = Microsoft.Office.Core.MsoTriState.msoFalse;
+                            shape.TextFrame2.TextRange.Font.Size = HeaderFontSize;
+                            shape.TextFrame2.TextRange.Text = currentTaskRectText;
+
+
+                        }
+                    }
+
+
+                    break;
+                // Half-year headers. This case draws no per-column dividers, only the closing
+                // line.
+                case "Six Month":
+               
+
+                    if (this.FirstRemainderCount > 0)
+                    {
+                        //最初に期間の一週目を挿入する
+                        heder = slide.Shapes.AddShape(Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, currentValueX, 0f, OneColumnWidth * this.FirstRemainderCount, OneColumnHeight);
+                        heder.Fill.ForeColor.RGB = Color.FromArgb(255, 255, 255).ToArgb();
+                        heder.Line.ForeColor.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        heder.TextFrame.TextRange.Font.Color.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        heder.TextFrame2.TextRange.Font.Size = HeaderFontSize;
+                        heder.TextFrame2.WordWrap = Microsoft.Office.Core.MsoTriState.msoFalse;
+
+                        heder.TextFrame2.TextRange.Text = StartDatetime.ToString("yyyy") + Environment.NewLine + StartDatetime.ToString("M/d") + " - " + this.FirstTermEnd.ToString("M/d");
+                        currentValueX = currentValueX + heder.Width;
+
+                    }
+                    else
+                    {
+                        currentValueX = currentValueX - this.ColumnsHorizontalMargin;
+                    }
+                    DateTime temp = new DateTime();
+                    // Runs Count - 1 times, unlike Year, which runs Count times.
+                    for (int i = 1; i < Count; i++)
+                    {
+                        heder = slide.Shapes.AddShape(Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, currentValueX + ColumnsHorizontalMargin, 0f, OneColumnWidth, OneColumnHeight);
+                        heder.Fill.ForeColor.RGB = Color.FromArgb(255, 255, 255).ToArgb();
+                        heder.Line.ForeColor.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        heder.TextFrame2.TextRange.Font.Size = HeaderFontSize;
+                        heder.TextFrame.TextRange.Font.Color.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        heder.TextFrame2.WordWrap = Microsoft.Office.Core.MsoTriState.msoFalse;
+                        // The half is chosen by the month of FirstTermEnd + 6i months: July or
+                        // later gives the second half, otherwise the first.
+                        temp = this.FirstTermEnd.AddMonths(i * 6);
+                        if ((temp).Month >= 7)
+                        {
+                            heder.TextFrame2.TextRange.Text = this.FirstTermEnd.AddMonths(i * 6).ToString("yyyy") + Environment.NewLine
+                           + "7/1" + " - " + "12" + "/" + "31";
+                        }
+                        else
+                        {
+                            heder.TextFrame2.TextRange.Text = this.FirstTermEnd.AddMonths(i * 6).ToString("yyyy") + Environment.NewLine
+                            + "1/1" + " - " + "6" + "/" + "30";
+                        }
+
+
+                        currentValueX = heder.Left + heder.Width;
+                    }
+                    // The remainder label depends on temp from the last loop pass. If the loop did
+                    // not run, temp is the default DateTime in January, and the label starts at
+                    // 7/1.
+                    if (this.SecondRemainderCount > 0)
+                    {
+                        // This block does not move currentValueX, so the closing line below sits
+                        // at the end of the last full column.
+                        heder = slide.Shapes.AddShape(Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, currentValueX + ColumnsHorizontalMargin, 0f, OneColumnWidth * this.SecondRemainderCount, OneColumnHeight);
+                        heder.Fill.ForeColor.RGB = Color.FromArgb(255, 255, 255).ToArgb();
+                        heder.Line.ForeColor.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        heder.TextFrame2.TextRange.Font.Size = HeaderFontSize;
+                        heder.TextFrame.TextRange.Font.Color.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        heder.TextFrame2.WordWrap = Microsoft.Office.Core.MsoTriState.msoFalse;
+                        if (temp.Month >= 7)
+                        {
+                            heder.TextFrame2.TextRange.Text = this.EndDatetime.ToString("yyyy") + Environment.NewLine
+                             + "1/1" + " - " + this.EndDatetime.ToString("M/d");
+                        }
+                        else
+                        {
+                            heder.TextFrame2.TextRange.Text = this.EndDatetime.ToString("yyyy") + Environment.NewLine
+                             + "7/1" + " - " + this.EndDatetime.ToString("M/d");
+                        }
+                    }
+                    //最終ラインの挿入
+                    shape = slide.Shapes.AddLine(currentValueX, currentValueY + OneColumnHeight, currentValueX, currentValueY + OneColumnHeight + sumHeight);
+                    shape.Line.DashStyle = MsoLineDashStyle.msoLineSolid;
+                    shape.Line.Weight = this.LineWeight;
+                    shape.Line.ForeColor.RGB = Color.FromArgb(127, 127, 127).ToArgb();
+
+                    break;
+                // Quarter headers follow the Year layout, with Count - 1 full columns.
+                case "Quarter":
+                    if (this.FirstRemainderCount > 0)
+                    {
+                        //最初に挿入する垂直ヘッダー
+                        shape = slide.Shapes.AddLine(currentValueX, currentValueY + OneColumnHeight, currentValueX, currentValueY + OneColumnHeight + sumHeight);
+                        shape.Line.DashStyle = MsoLineDashStyle.msoLineSolid;
+                        shape.Line.Weight = 3f;
+                        shape.Line.ForeColor.RGB = Color.FromArgb(127, 127, 127).ToArgb();
+
+                        //最初に期間の一週目を挿入する
+                        heder = slide.Shapes.AddShape(Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, currentValueX, 0f, OneColumnWidth * this.FirstRemainderCount, OneColumnHeight);
+                        heder.Fill.ForeColor.RGB = Color.FromArgb(255, 255, 255).ToArgb();
+                        heder.Line.ForeColor.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        heder.TextFrame2.TextRange.Font.Size = HeaderFontSize;
+                        heder.TextFrame.TextRange.Font.Color.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        heder.TextFrame2.WordWrap = Microsoft.Office.Core.MsoTriState.msoFalse;
+
+                        heder.TextFrame2.TextRange.Text = StartDatetime.ToString("yyyy") + Environment.NewLine + StartDatetime.ToString("M/d") + " - " + this.FirstTermEnd.ToString("M/d");
+                        currentValueX = currentValueX + heder.Width;
+
+                    }
+                    else
+                    {
+                        currentValueX = currentValueX - this.ColumnsHorizontalMargin;
+                    }
+                    DateTime temp2 = new DateTime();
+                    for (int i = 1; i < Count; i++)
+                    {
+                        if (currentValueX == 0f)
+                        {
+                            shape = slide.Shapes.AddLine(currentValueX, currentValueY + OneColumnHeight, currentValueX, currentValueY + OneColumnHeight + sumHeight);
+                            shape.Line.DashStyle = MsoLineDashStyle.msoLineSolid;
+                            shape.Line.Weight = this.LineWeight;
+                            shape.Line.ForeColor.RGB = Color.FromArgb(127, 127, 127).ToArgb();
+                        }
+                        else
+                        {
+                            shape = slide.Shapes.AddLine(currentValueX + (ColumnsHorizontalMargin / 2), currentValueY + OneColumnHeight, currentValueX + (ColumnsHorizontalMargin / 2), currentValueY + OneColumnHeight + sumHeight);
+                            shape.Line.DashStyle = MsoLineDashStyle.msoLineLongDash;
+                            shape.Line.Weight = this.LineWeight;
+                            shape.Line.ForeColor.RGB = Color.FromArgb(127, 127, 127).ToArgb();
+                        }
+
+                        heder = slide.Shapes.AddShape(Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, currentValueX + ColumnsHorizontalMargin, 0f, OneColumnWidth, OneColumnHeight);
+                        heder.Fill.ForeColor.RGB = Color.FromArgb(255, 255, 255).ToArgb();
+                        heder.Line.ForeColor.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+
+                        heder.TextFrame2.WordWrap = Microsoft.Office.Core.MsoTriState.msoFalse;
+                        heder.TextFrame2.TextRange.Font.Size = HeaderFontSize;
+                        heder.TextFrame.TextRange.Font.Color.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        // The quarter is chosen by the month of FirstTermEnd + 3i months, using
+                        // thresholds 10, 7 and 4 for Q4, Q3 and Q2.
+                        temp2 = this.FirstTermEnd.AddMonths(i * 3);
+                        if ((temp2).Month >= 10)
+                        {
+                            heder.TextFrame2.TextRange.Text = this.FirstTermEnd.AddMonths(i * 3).ToString("yyyy") + Environment.NewLine
+                           + "10/1" + " - " + "12" + "/" + "31";
+                        }
+                        else if ((temp2).Month >= 7)
+                        {
+                            heder.TextFrame2.TextRange.Text = this.FirstTermEnd.AddMonths(i * 3).ToString("yyyy") + Environment.NewLine
+                           + "7/1" + " - " + "9" + "/" + "30";
+                        }
+                        else if (temp2.Month >= 4)
+                        {
+                            heder.TextFrame2.TextRange.Text = this.FirstTermEnd.AddMonths(i * 3).ToString("yyyy") + Environment.NewLine
+                            + "4/1" + " - " + "6" + "/" + "30";
+                        }
+                        else
+                        {
+                            heder.TextFrame2.TextRange.Text = this.FirstTermEnd.AddMonths(i * 3).ToString("yyyy") + Environment.NewLine
+                            + "1/1" + " - " + "3" + "/" + "31";
+                        }
+
+
+                        currentValueX = heder.Left + heder.Width;
+                    }
+                    if (this.SecondRemainderCount > 0)
+                    {
+                        shape = slide.Shapes.AddLine(currentValueX + (ColumnsHorizontalMargin / 2), currentValueY + OneColumnHeight, currentValueX + (ColumnsHorizontalMargin / 2), currentValueY + OneColumnHeight + sumHeight);
+                        shape.Line.DashStyle = MsoLineDashStyle.msoLineLongDash;
+                        shape.Line.Weight = this.LineWeight;
+                        shape.Line.ForeColor.RGB = Color.FromArgb(127, 127, 127).ToArgb();
+
+                        // currentValueX is not advanced, so the closing line lands at the end of
+                        // the last full column.
+                        heder = slide.Shapes.AddShape(Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, currentValueX + ColumnsHorizontalMargin, 0f, OneColumnWidth * this.SecondRemainderCount, OneColumnHeight);
+                        heder.Fill.ForeColor.RGB = Color.FromArgb(255, 255, 255).ToArgb();
+                        heder.Line.ForeColor.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        heder.TextFrame2.TextRange.Font.Size = HeaderFontSize;
+                        heder.TextFrame.TextRange.Font.Color.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        heder.TextFrame2.WordWrap = Microsoft.Office.Core.MsoTriState.msoFalse;
+                        // Like the half-year case, the remainder label is read from the last
+                        // temp2. The thresholds here are 9, 4 and 3, not those of the loop. With
+                        // no loop pass, temp2 is in January and the label starts at 1/1.
+                        if (temp2.Month >= 9)
+                        {
+                            heder.TextFrame2.TextRange.Text = this.EndDatetime.ToString("yyyy") + Environment.NewLine
+                             + "10/1" + " - " + this.EndDatetime.ToString("M/d");
+                        }
+                        else if (temp2.Month >= 4)
+                        {
+                            heder.TextFrame2.TextRange.Text = this.EndDatetime.ToString("yyyy") + Environment.NewLine
+                            + "7/1" + " - " + this.EndDatetime.ToString("M/d");
+                        }
+                        else if (temp2.Month >= 3)
+                        {
+                            heder.TextFrame2.TextRange.Text = this.EndDatetime.ToString("yyyy") + Environment.NewLine
+                            + "4/1" + " - " + this.EndDatetime.ToString("M/d");
+                        }
+                        else
+                        {
+                            heder.TextFrame2.TextRange.Text = this.EndDatetime.ToString("yyyy") + Environment.NewLine
+                             + "1/1" + " - " + this.EndDatetime.ToString("M/d");
+                        }
+                    }
+
+                    //最終ラインの挿入
+                    shape = slide.Shapes.AddLine(currentValueX, currentValueY + OneColumnHeight, currentValueX, currentValueY + OneColumnHeight + sumHeight);
+                    shape.Line.DashStyle = MsoLineDashStyle.msoLineSolid;
+                    shape.Line.Weight = this.LineWeight;
+                    shape.Line.ForeColor.RGB = Color.FromArgb(127, 127, 127).ToArgb();
+
+                    break;
+                // Month headers. The first opening line uses LineWeight here, not the 3 used by
+                // Year and Quarter.
+                case "Month":
+                    if (this.FirstRemainderCount > 0)
+                    {
+                        shape = slide.Shapes.AddLine(currentValueX, currentValueY + OneColumnHeight, currentValueX, currentValueY + OneColumnHeight + sumHeight);
+                        shape.Line.DashStyle = MsoLineDashStyle.msoLineSolid;
+                        shape.Line.Weight = this.LineWeight;
+                        shape.Line.ForeColor.RGB = Color.FromArgb(127, 127, 127).ToArgb();
+
+                        //最初に期間の一週目を挿入する
+                        heder = slide.Shapes.AddShape(Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, currentValueX, 0f, OneColumnWidth * this.FirstRemainderCount, OneColumnHeight);
+                        heder.Fill.ForeColor.RGB = Color.FromArgb(255, 255, 255).ToArgb();
+                        heder.Line.ForeColor.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        heder.TextFrame2.TextRange.Font.Size = HeaderFontSize;
+                        heder.TextFrame.TextRange.Font.Color.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        heder.TextFrame2.WordWrap = Microsoft.Office.Core.MsoTriState.msoFalse;
+
+                        heder.TextFrame2.TextRange.Text = StartDatetime.ToString("yyyy") + Environment.NewLine + StartDatetime.ToString("M/d") + " - " + this.FirstTermEnd.ToString("M/d");
+                        currentValueX = currentValueX + heder.Width;
+                    }
+                    else
+                    {
+                        currentValueX = currentValueX - this.ColumnsHorizontalMargin;
+                    }
+                    DateTime temp3;
+                    for (int i = 1; i < Count; i++)
+                    {
+                        if (currentValueX == 0f)
+                        {
+                            shape = slide.Shapes.AddLine(currentValueX, currentValueY + OneColumnHeight, currentValueX, currentValueY + OneColumnHeight + sumHeight);
+                            shape.Line.DashStyle = MsoLineDashStyle.msoLineSolid;
+                            shape.Line.Weight = this.LineWeight;
+                            shape.Line.ForeColor.RGB = Color.FromArgb(127, 127, 127).ToArgb();
+                        }
+                        else
+                        {
+                            shape = slide.Shapes.AddLine(currentValueX + (ColumnsHorizontalMargin / 2), currentValueY + OneColumnHeight, currentValueX + (ColumnsHorizontalMargin / 2), currentValueY + OneColumnHeight + sumHeight);
+                            shape.Line.DashStyle = MsoLineDashStyle.msoLineLongDash;
+                            shape.Line.Weight = this.LineWeight;
+                            shape.Line.ForeColor.RGB = Color.FromArgb(127, 127, 127).ToArgb();
+                        }
+
+                        heder = slide.Shapes.AddShape(Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, currentValueX + ColumnsHorizontalMargin, 0f, OneColumnWidth, OneColumnHeight);
+                        heder.Fill.ForeColor.RGB = Color.FromArgb(255, 255, 255).ToArgb();
+                        heder.Line.ForeColor.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        heder.TextFrame2.TextRange.Font.Size = HeaderFontSize;
+                        heder.TextFrame.TextRange.Font.Color.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        heder.TextFrame2.WordWrap = Microsoft.Office.Core.MsoTriState.msoFalse;
+
+                        temp3 = this.FirstTermEnd.AddMonths(i);
+                        // Each full month is labelled from the 1st to the date returned by
+                        // UtilCalculator.CalucEndOfMonth for FirstTermEnd + i months.
+                        heder.TextFrame2.TextRange.Text = this.FirstTermEnd.AddMonths(i).ToString("yyyy") + Environment.NewLine
+                            + this.FirstTermEnd.AddMonths(i).Month + "/1" + " - " + UtilCalculator.CalucEndOfMonth(
+                                this.FirstTermEnd.AddMonths(i)).ToString("M/d");
+
+                        currentValueX = heder.Left + heder.Width;
+                    }
+                    if (this.SecondRemainderCount > 0)
+                    {
+                        shape = slide.Shapes.AddLine(currentValueX + (ColumnsHorizontalMargin / 2), currentValueY + OneColumnHeight, currentValueX + (ColumnsHorizontalMargin / 2), currentValueY + OneColumnHeight + sumHeight);
+                        shape.Line.DashStyle = MsoLineDashStyle.msoLineLongDash;
+                        shape.Line.Weight = this.LineWeight;
+                        shape.Line.ForeColor.RGB = Color.FromArgb(127, 127, 127).ToArgb();
+
+                        // Not advanced, so the closing line stays at the end of the last full
+                        // month.
+                        heder = slide.Shapes.AddShape(Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, currentValueX + ColumnsHorizontalMargin, 0f, OneColumnWidth * this.SecondRemainderCount, OneColumnHeight);
+                        heder.Fill.ForeColor.RGB = Color.FromArgb(255, 255, 255).ToArgb();
+                        heder.Line.ForeColor.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        heder.TextFrame.TextRange.Font.Color.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        heder.TextFrame2.TextRange.Font.Size = HeaderFontSize;
+                        heder.TextFrame2.WordWrap = Microsoft.Office.Core.MsoTriState.msoFalse;
+
+
+                        // The last partial month runs from the 1st of the end date's month to the
+                        // end date itself.
+                        heder.TextFrame2.TextRange.Text = this.EndDatetime.ToString("yyyy") + Environment.NewLine
+                            + this.EndDatetime.Month + "/1" + " - " + this.EndDatetime.ToString("M/d");
+
+                    }
+
+                    //最終ラインの挿入
+                    shape = slide.Shapes.AddLine(currentValueX, currentValueY + OneColumnHeight, currentValueX, currentValueY + OneColumnHeight + sumHeight);
+                    shape.Line.DashStyle = MsoLineDashStyle.msoLineSolid;
+                    shape.Line.Weight = this.LineWeight;
+                    shape.Line.ForeColor.RGB = Color.FromArgb(127, 127, 127).ToArgb();
+
+                    break;
+
+                case "Week":
+                    break;
+                // One column per day, Count + 1 in all, from StartDatetime through StartDatetime +
+                // Count days. No partial columns are used.
+                case "Day":
+                    shape = slide.Shapes.AddLine(currentValueX, currentValueY + OneColumnHeight, currentValueX, currentValueY + OneColumnHeight + sumHeight);
+                    shape.Line.DashStyle = MsoLineDashStyle.msoLineSolid;
+                    shape.Line.Weight = 3f;
+                    shape.Line.ForeColor.RGB = Color.FromArgb(127, 127, 127).ToArgb();
+                    for (int i = 0; i < Count + 1; i++)
+                    {
+
+                        // The first day gets only the thick opening line. Every later day gets a
+                        // dashed divider centred in the gap before it.
+                        if (i > 0)
+                        {
+                            shape = slide.Shapes.AddLine(currentValueX + (ColumnsHorizontalMargin / 2), currentValueY + OneColumnHeight, currentValueX + (ColumnsHorizontalMargin / 2), currentValueY + OneColumnHeight + sumHeight);
+                            shape.Line.DashStyle = MsoLineDashStyle.msoLineLongDash;
+                            shape.Line.Weight = this.LineWeight;
+                            shape.Line.ForeColor.RGB = Color.FromArgb(127, 127, 127).ToArgb();
+                        }
+
+                        heder = slide.Shapes.AddShape(Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, currentValueX + ColumnsHorizontalMargin, 0f, OneColumnWidth, OneColumnHeight);
+                        heder.Fill.ForeColor.RGB = Color.FromArgb(255, 255, 255).ToArgb();
+                        heder.Line.ForeColor.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        heder.TextFrame.TextRange.Font.Color.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        heder.TextFrame2.TextRange.Font.Size = HeaderFontSize;
+                        heder.TextFrame2.WordWrap = Microsoft.Office.Core.MsoTriState.msoFalse;
+
+                        // Format "M/d" on one line, then "(ddd)" on the next. The day name
+                        // abbreviation follows the current culture.
+                        heder.TextFrame2.TextRange.Text = this.StartDatetime.AddDays(i).ToString("M/d" + Environment.NewLine + "(ddd)");
+                        currentValueX = heder.Left + heder.Width;
+                        
+                    }
+                    //最終ラインの挿入
+                    shape = slide.Shapes.AddLine(currentValueX, currentValueY + OneColumnHeight, currentValueX, currentValueY + OneColumnHeight + sumHeight);
+                    shape.Line.DashStyle = MsoLineDashStyle.msoLineSolid;
+                    shape.Line.Weight = this.LineWeight;
+                    shape.Line.ForeColor.RGB = Color.FromArgb(127, 127, 127).ToArgb();
+                    break;
+            }
+        }
+    }
+}
