@@ -15,7 +15,7 @@ namespace PowerUpKit_VSTO
         public ColorPane()
         {
             this.InitializeComponent();
-            this.pptApp = (Microsoft.Office.Interop.PowerPoint.Application)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("91493441-5A91-11CF-8700-00AA0060263B")));
+            this.pptApp = new Microsoft.Office.Interop.PowerPoint.Application();
             LineDashStyleComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
             LineDashStyleComboBox.DrawMode = DrawMode.OwnerDrawFixed;
             foreach (Image image in DashStyleImageList.Images)

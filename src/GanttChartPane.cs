@@ -343,10 +343,9 @@ namespace PowerUpKit_VSTO
                         break;
                     case "Six Month":
                         ganntChartController.FirstTermEnd = ganntChartController.FirstTermEnd.AddYears(ganntChartController.StartDatetime.Year - 1);
-                        // A start month below 6 ends the first half on June 30 (January 1 + 5
-                        // months + 29 days). Any later month, June included, ends it on December
-                        // 31.
-                        if (ganntChartController.StartDatetime.Month < 6)
+                        // A start month up to 6 ends the first half on June 30 (January 1 + 5
+                        // months + 29 days). Any later month ends it on December 31.
+                        if (ganntChartController.StartDatetime.Month <= 6)
                         {
                             ganntChartController.FirstTermEnd = ganntChartController.FirstTermEnd.AddMonths(5);
                             ganntChartController.FirstTermEnd = ganntChartController.FirstTermEnd.AddDays(29);
@@ -370,7 +369,7 @@ namespace PowerUpKit_VSTO
                         }
 
                         ganntChartController.LastTermFirst = ganntChartController.LastTermFirst.AddYears(ganntChartController.EndDatetime.Year - 1);
-                        if (ganntChartController.EndDatetime.Month >= 6)
+                        if (ganntChartController.EndDatetime.Month >= 7)
                         {
                             ganntChartController.LastTermFirst = ganntChartController.LastTermFirst.AddMonths(6);
                         }
@@ -390,7 +389,7 @@ namespace PowerUpKit_VSTO
                         if (ganntChartController.StartDatetime.Month < 4)
                         {
                             ganntChartController.FirstTermEnd = ganntChartController.FirstTermEnd.AddMonths(2);
-                            ganntChartController.FirstTermEnd = ganntChartController.FirstTermEnd.AddDays(31);
+                            ganntChartController.FirstTermEnd = ganntChartController.FirstTermEnd.AddDays(30);
                         }
                         else if (ganntChartController.StartDatetime.Month < 7)
                         {
@@ -430,12 +429,12 @@ namespace PowerUpKit_VSTO
                         else if (ganntChartController.EndDatetime.Month < 10)
                         {
                             ganntChartController.LastTermFirst = ganntChartController.LastTermFirst.AddMonths(5);
-                            ganntChartController.LastTermFirst = ganntChartController.LastTermFirst.AddDays(29);
+                            ganntChartController.LastTermFirst = ganntChartController.LastTermFirst.AddDays(30);
                         }
                         else
                         {
                             ganntChartController.LastTermFirst = ganntChartController.LastTermFirst.AddMonths(8);
-                            ganntChartController.LastTermFirst = ganntChartController.LastTermFirst.AddDays(29);
+                            ganntChartController.LastTermFirst = ganntChartController.LastTermFirst.AddDays(30);
                         }
                         ganntChartController.SecondRemainderDays = (ganntChartController.EndDatetime - ganntChartController.LastTermFirst).TotalDays;
                         ganntChartController.SecondRemainderCount = (float)Math.Round(ganntChartController.SecondRemainderDays / 91.25, 1);

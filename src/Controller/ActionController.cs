@@ -2,6 +2,7 @@ using System;
 using System.Globalization;
 using Microsoft.Office.Interop.PowerPoint;
 using Microsoft.Office.Tools;
+using PowerUpKit_VSTO.Models;
 
 namespace PowerUpKit_VSTO.Controller
 {
@@ -10,7 +11,7 @@ namespace PowerUpKit_VSTO.Controller
     /// selection stored through setActiveSelection, while the align, distribute and order commands
     /// read the window's current selection through pptApp.
     /// </summary>
-    class ActionController
+    class ActionController : IComReleasable
     {
         private Microsoft.Office.Interop.PowerPoint.Application pptApp;
 
@@ -240,7 +241,7 @@ namespace PowerUpKit_VSTO.Controller
         /// 上下中央に再配置
         /// </summary>
         /// <param name="MiddleNumericValue"></param>
-        public void MiddleNumericUpDownChangedAction(decimal MiddleNumericValue)
+        public void MiddleNumericUpDownChangedAction(decimal MiddleNumericValue, bool isUseInche)
         {
             Microsoft.Office.Interop.PowerPoint.ShapeRange shRange;
             WrapperSizePosition shPosition;
@@ -253,9 +254,9 @@ namespace PowerUpKit_VSTO.Controller
             {
                 shPosition = UtilCalculator.GetVisualSizePosition(shRange[i]);
                 shRange[i].Top = 0;
-                // The value in centimetres is converted by CastCmToPixcel before the half-height
-                // is subtracted.
-                shRange[i].IncrementTop(UtilCalculator.CastCmToPixcel((float)MiddleNumericValue) - shRange[i].Height / 2);
+                // The value, in cm or inches, is converted to points before the half-height is
+                // subtracted.
+                shRange[i].IncrementTop(CastUnitToPoint(MiddleNumericValue, isUseInche) - shRange[i].Height / 2);
             }
         }
 
@@ -263,7 +264,7 @@ namespace PowerUpKit_VSTO.Controller
         /// 中央に再配置
         /// </summary>
         /// <param name="CenterNumericValue"></param>
-        public void CenterNumericUpDownChangedAction(decimal CenterNumericValue)
+        public void CenterNumericUpDownChangedAction(decimal CenterNumericValue, bool isUseInche)
         {
             Microsoft.Office.Interop.PowerPoint.ShapeRange shRange;
 
@@ -274,7 +275,7 @@ namespace PowerUpKit_VSTO.Controller
             {
                 shRange[i].Left = 0;
                 // Centres each shape horizontally on the converted value: Left = target - Width/2.
-                shRange[i].IncrementLeft(UtilCalculator.CastCmToPixcel((float)CenterNumericValue) - shRange[i].Width / 2);
+                shRange[i].IncrementLeft(CastUnitToPoint(CenterNumericValue, isUseInche) - shRange[i].Width / 2);
             }
         }
 
@@ -282,7 +283,7 @@ namespace PowerUpKit_VSTO.Controller
         /// 左側に再配置
         /// </summary>
         /// <param name="LeftNumericValue"></param>
-        public void LeftNumericUpDownChangedAction(decimal LeftNumericValue)
+        public void LeftNumericUpDownChangedAction(decimal LeftNumericValue, bool isUseInche)
         {
             Microsoft.Office.Interop.PowerPoint.ShapeRange shRange;
             WrapperSizePosition shPosition;
@@ -297,7 +298,7 @@ namespace PowerUpKit_VSTO.Controller
                 shRange[i].Left = 0;
                 // Adding half the visual width moves the visible left edge onto the target. This
                 // differs from Width when the shape is rotated.
-                shRange[i].IncrementLeft(UtilCalculator.CastCmToPixcel((float)LeftNumericValue) - shRange[i].Width / 2 + shPosition.VisualWidth / 2);
+                shRange[i].IncrementLeft(CastUnitToPoint(LeftNumericValue, isUseInche) - shRange[i].Width / 2 + shPosition.VisualWidth / 2);
             }
         }
 
@@ -305,7 +306,7 @@ namespace PowerUpKit_VSTO.Controller
         /// 右側に再配置
         /// </summary>
         /// <param name="RightNumericValue"></param>
-        public void RightNumericUpDownChangedAction(decimal RightNumericValue)
+        public void RightNumericUpDownChangedAction(decimal RightNumericValue, bool isUseInche)
         {
             Microsoft.Office.Interop.PowerPoint.ShapeRange shRange;
             WrapperSizePosition shPosition;
@@ -319,7 +320,7 @@ namespace PowerUpKit_VSTO.Controller
                 shPosition = UtilCalculator.GetVisualSizePosition(shRange[i]);
                 shRange[i].Left = 0;
                 // Subtracting half the visual width puts the visible right edge on the target.
-                shRange[i].IncrementLeft(UtilCalculator.CastCmToPixcel((float)RightNumericValue) - shPosition.VisualWidth / 2 - shRange[i].Width / 2);
+                shRange[i].IncrementLeft(CastUnitToPoint(RightNumericValue, isUseInche) - shPosition.VisualWidth / 2 - shRange[i].Width / 2);
             }
         }
 
@@ -327,7 +328,7 @@ namespace PowerUpKit_VSTO.Controller
         /// 頂点に再配置
         /// </summary>
         /// <param name="TopNumericValue"></param>
-        public void TopNumericUpDownChangedAction(decimal TopNumericValue)
+        public void TopNumericUpDownChangedAction(decimal TopNumericValue, bool isUseInche)
         {
             Microsoft.Office.Interop.PowerPoint.ShapeRange shRange;
             WrapperSizePosition shPosition;
@@ -342,7 +343,7 @@ namespace PowerUpKit_VSTO.Controller
                 shRange[i].Top = 0;
                 // Puts the visible top edge on the target, using the visual height in the same way
                 // as the left edge.
-                shRange[i].IncrementTop(UtilCalculator.CastCmToPixcel((float)TopNumericValue) - shRange[i].Height / 2 + shPosition.VisualHeight / 2);
+                shRange[i].IncrementTop(CastUnitToPoint(TopNumericValue, isUseInche) - shRange[i].Height / 2 + shPosition.VisualHeight / 2);
             }
         }
 
@@ -350,7 +351,7 @@ namespace PowerUpKit_VSTO.Controller
         /// 底辺に再配置
         /// </summary>
         /// <param name="BottomNumericValue"></param>
-        public void BottomNumericUpDownChangedAction(decimal BottomNumericValue)
+        public void BottomNumericUpDownChangedAction(decimal BottomNumericValue, bool isUseInche)
         {
             Microsoft.Office.Interop.PowerPoint.ShapeRange shRange;
             WrapperSizePosition shPosition;
@@ -364,7 +365,7 @@ namespace PowerUpKit_VSTO.Controller
                 shPosition = UtilCalculator.GetVisualSizePosition(shRange[i]);
                 shRange[i].Top = 0;
                 // Puts the visible bottom edge on the target.
-                shRange[i].IncrementTop(UtilCalculator.CastCmToPixcel((float)BottomNumericValue) - shPosition.VisualHeight / 2 - shRange[i].Height / 2);
+                shRange[i].IncrementTop(CastUnitToPoint(BottomNumericValue, isUseInche) - shPosition.VisualHeight / 2 - shRange[i].Height / 2);
             }
         }
 
@@ -372,7 +373,7 @@ namespace PowerUpKit_VSTO.Controller
         /// 幅を変更
         /// </summary>
         /// <param name="WidthNumberValue"></param>
-        public void WidthNumericUpDownChangedAction(decimal WidthNumberValue)
+        public void WidthNumericUpDownChangedAction(decimal WidthNumberValue, bool isUseInche)
         {
             Microsoft.Office.Interop.PowerPoint.ShapeRange shRange;
 
@@ -382,9 +383,9 @@ namespace PowerUpKit_VSTO.Controller
             shRange = sel.ShapeRange;
             for (int i = 1; i <= shRange.Count; i++)
             {
-                // Every selected shape gets the same width in centimetres, converted. Position is
-                // not corrected.
-                shRange[i].Width = UtilCalculator.CastCmToPixcel((float)WidthNumberValue);
+                // Every selected shape gets the same width, converted to points. Position is not
+                // corrected.
+                shRange[i].Width = CastUnitToPoint(WidthNumberValue, isUseInche);
             }
         }
 
@@ -392,7 +393,7 @@ namespace PowerUpKit_VSTO.Controller
         /// 高さを変更
         /// </summary>
         /// <param name="HeightNumberValue"></param>
-        public void HeightNumericUpDownChangedAction(decimal HeightNumberValue)
+        public void HeightNumericUpDownChangedAction(decimal HeightNumberValue, bool isUseInche)
         {
             Microsoft.Office.Interop.PowerPoint.ShapeRange shRange;
 
@@ -402,7 +403,7 @@ namespace PowerUpKit_VSTO.Controller
             shRange = sel.ShapeRange;
             for (int i = 1; i <= shRange.Count; i++)
             {
-                shRange[i].Height = UtilCalculator.CastCmToPixcel((float)HeightNumberValue);
+                shRange[i].Height = CastUnitToPoint(HeightNumberValue, isUseInche);
             }
         }
 
@@ -739,6 +740,21 @@ namespace PowerUpKit_VSTO.Controller
                 }
             }
 
+        }
+
+        /// <summary>
+        /// A box value in inches (72 points an inch) or in centimetres, in points.
+        /// </summary>
+        private static float CastUnitToPoint(decimal value, bool isUseInche)
+        {
+            return isUseInche ? (float)value * 72f : UtilCalculator.CastCmToPixcel((float)value);
+        }
+
+        public void ReleaseComRefs()
+        {
+            this.pptApp = null;
+            this.activeSelection = null;
+            this.activePresentation = null;
         }
 
         public void setActiveSelection(Microsoft.Office.Interop.PowerPoint.Selection sel)

@@ -11,7 +11,7 @@ namespace PowerUpKit_VSTO.Controller
     /// Each method sets the enabled flag and picks the coloured or grey icon together, so the icon
     /// always matches whether the button can be clicked.
     /// </summary>
-    internal class EnableController
+    internal class EnableController : IComReleasable
     {
 
         /// <summary>
@@ -23,6 +23,19 @@ namespace PowerUpKit_VSTO.Controller
         public EnableController(Microsoft.Office.Interop.PowerPoint.Application pptApp_)
         {
             pptApp = pptApp_;
+        }
+
+        public void ReleaseComRefs()
+        {
+            pptApp = null;
+        }
+
+        /// <summary>
+        /// Points in inches (72 points an inch) when isUseInche is set, in centimetres otherwise.
+        /// </summary>
+        private static float CastPointToUnit(float point, bool isUseInche)
+        {
+            return isUseInche ? point / 72f : UtilCalculator.CastPointToCm(point);
         }
 
         public void GetAlignMiddleButtonEnable(Button button)
@@ -377,7 +390,8 @@ namespace PowerUpKit_VSTO.Controller
             NumericUpDown bottomTextNumericUpDown, 
             NumericUpDown widthTextNumericUpDown, 
             NumericUpDown heightTextNumericUpDown,
-            Selection selection)
+            Selection selection,
+            bool isUseInche)
         {
             try
             {
@@ -402,48 +416,48 @@ namespace PowerUpKit_VSTO.Controller
                     WrapperSizePosition wrapperSizePosition = UtilCalculator.GetVisualSizePosition(shape);
                     // The vertical middle is the visual top plus half the visual height. For
                     // example, a top of 100 and a height of 50 give 125 points before conversion
-                    // to centimetres.
+                    // to centimetres or inches.
                     middleTextNumericUpDown.Value =
                     Convert.ToDecimal(
                         Math.Round(
-                            (double)UtilCalculator.CastPointToCm((wrapperSizePosition.VisualTop + (wrapperSizePosition.VisualHeight / 2))), 3));
+                            (double)CastPointToUnit((wrapperSizePosition.VisualTop + (wrapperSizePosition.VisualHeight / 2)), isUseInche), 3));
                     // The horizontal centre is the visual left plus half the visual width. For
                     // example, a left of 40 and a width of 200 give 140 points before conversion.
                     centerTextNumericUpDown.Value =
                     Convert.ToDecimal(
                         Math.Round(
-                            (double)UtilCalculator.CastPointToCm((wrapperSizePosition.VisualLeft + (wrapperSizePosition.VisualWidth / 2))), 3));
+                            (double)CastPointToUnit((wrapperSizePosition.VisualLeft + (wrapperSizePosition.VisualWidth / 2)), isUseInche), 3));
                     leftTextNumericUpDown.Value =
                     Convert.ToDecimal(
                         Math.Round(
-                            (double)UtilCalculator.CastPointToCm(wrapperSizePosition.VisualLeft), 3));
+                            (double)CastPointToUnit(wrapperSizePosition.VisualLeft, isUseInche), 3));
                     // The right edge is the visual left plus the visual width.
                     rightTextNumericUpDown.Value =
                     Convert.ToDecimal(
                         Math.Round(
-                            (double)UtilCalculator.CastPointToCm(wrapperSizePosition.VisualLeft + wrapperSizePosition.VisualWidth), 3));
+                            (double)CastPointToUnit(wrapperSizePosition.VisualLeft + wrapperSizePosition.VisualWidth, isUseInche), 3));
                     topTextNumericUpDown.Value =
                     Convert.ToDecimal(
                         Math.Round(
-                            (double)UtilCalculator.CastPointToCm(wrapperSizePosition.VisualTop), 3));
+                            (double)CastPointToUnit(wrapperSizePosition.VisualTop, isUseInche), 3));
                     // The bottom edge is the visual top plus the visual height.
                     bottomTextNumericUpDown.Value =
                     Convert.ToDecimal(
                         Math.Round(
-                            (double)UtilCalculator.CastPointToCm(wrapperSizePosition.VisualTop + wrapperSizePosition.VisualHeight), 3));
+                            (double)CastPointToUnit(wrapperSizePosition.VisualTop + wrapperSizePosition.VisualHeight, isUseInche), 3));
                     // Width and height are read from the shape itself rather than from the visual
                     // bounds used above.
                     widthTextNumericUpDown.Value =
                     Convert.ToDecimal(
                         Math.Round(
-                            (double)UtilCalculator.CastPointToCm(shape.Width), 3));
+                            (double)CastPointToUnit(shape.Width, isUseInche), 3));
                     // Setting NumericUpDown.Value outside the control's Minimum and Maximum throws
                     // ArgumentOutOfRangeException. That lands in the catch below and disables all
                     // eight boxes.
                     heightTextNumericUpDown.Value =
                     Math.Round(
                         Convert.ToDecimal(
-                        UtilCalculator.CastPointToCm(shape.Height)), 3);
+                        CastPointToUnit(shape.Height, isUseInche)), 3);
                 }
             }
             catch

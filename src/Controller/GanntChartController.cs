@@ -2,11 +2,10 @@ using System;
 using System.Collections.Generic;
 using Microsoft.Office.Core;
 using Microsoft.Office.Interop.PowerPoint;
-using Microsoft.Office.Tools.Ribbon;
 using Excel = Microsoft.Office.Interop.Excel;
 using System.Windows.Forms;
 using System.Drawing;
-using PowerUpKit_VSTO.Model;
+using PowerUpKit_VSTO.Models;
 
 namespace PowerUpKit_VSTO.Controller
 {
@@ -106,6 +105,75 @@ namespace PowerUpKit_VSTO.Controller
         }
 
         /// <summary>
+        /// Reads the tasks from the sheet targetSheetName of the workbook ExcelFileFullPath: the
+        /// first row holds the headers, then one task a row until the first empty row, in the
+        /// columns No, group 1, group 2, task name, description, owner, start date, end date and
+        /// complete %. The tasks read replace those held before; a file or sheet that can't be
+        /// read leaves them as they were. sumHeight becomes the height the task rows take.
+        /// </summary>
+        public void ImportTasks()
+        {
+            Excel.Application excelApp = null;
+            Excel.Workbook workbook = null;
+            try
+            {
+                excelApp = new Excel.Application();
+                workbook = excelApp.Workbooks.Open(this.ExcelFileFullPath);
+                Excel.Worksheet sheet = (Excel.Worksheet)workbook.Worksheets[this.targetSheetName];
+                List<GanntCahrtTask> tasks = new List<GanntCahrtTask>();
+                for (int row = 2; ((Excel.Range)sheet.Cells[row, 1]).Value2 != null; row++)
+                {
+                    GanntCahrtTask task = new GanntCahrtTask();
+                    task.SequenceNo = Convert.ToString(((Excel.Range)sheet.Cells[row, 1]).Value2);
+                    task.GroupingLv1 = Convert.ToString(((Excel.Range)sheet.Cells[row, 2]).Value2);
+                    task.GroupingLv2 = Convert.ToString(((Excel.Range)sheet.Cells[row, 3]).Value2);
+                    task.TaskName = Convert.ToString(((Excel.Range)sheet.Cells[row, 4]).Value2);
+                    task.Description = Convert.ToString(((Excel.Range)sheet.Cells[row, 5]).Value2);
+                    task.Owner = Convert.ToString(((Excel.Range)sheet.Cells[row, 6]).Value2);
+                    // Excel gives a date cell as its serial number.
+                    task.StartDate = DateTime.FromOADate(Convert.ToDouble(((Excel.Range)sheet.Cells[row, 7]).Value2));
+                    task.EndDate = DateTime.FromOADate(Convert.ToDouble(((Excel.Range)sheet.Cells[row, 8]).Value2));
+                    task.CompletePercentage = Convert.ToSingle(((Excel.Range)sheet.Cells[row, 9]).Value2);
+                    // The bars take the headers' plain style.
+                    task.AutoShapeType = MsoAutoShapeType.msoShapeRectangle;
+                    task.FillColor = Color.FromArgb(255, 255, 255).ToArgb();
+                    task.LineColor = Color.FromArgb(0, 0, 0).ToArgb();
+                    task.DashStyle = MsoLineDashStyle.msoLineSolid;
+                    task.LineWeight = 1;
+                    tasks.Add(task);
+                }
+                this.GanntCahrtTasks = tasks;
+                this.sumHeight = UtilCalculator.CastCmToPixcel((this.HeaderHeightCm + this.VerticalSpanCm) * tasks.Count);
+            }
+            catch (Exception ex)
+            {
+                UtilMessage.UnexpectedErrorMessage(ex);
+            }
+            finally
+            {
+                if (workbook != null) workbook.Close(false);
+                if (excelApp != null) excelApp.Quit();
+            }
+        }
+
+        /// <summary>
+        /// Where a date lies on the slide: in its column, at the column's left plus its share of
+        /// the column's days. A date before the first column clips to the chart's left, and one
+        /// after the last column to that column's right edge.
+        /// </summary>
+        private static float DateToX(DateTime date, float chartLeft, List<Tuple<DateTime, DateTime, Shape>> columns)
+        {
+            float x = chartLeft;
+            foreach (Tuple<DateTime, DateTime, Shape> column in columns)
+            {
+                if (date < column.Item1) break;
+                double share = Math.Min(1, (date - column.Item1).TotalDays / (column.Item2 - column.Item1).TotalDays);
+                x = column.Item3.Left + (float)share * column.Item3.Width;
+            }
+            return x;
+        }
+
+        /// <summary>
         /// Draws the header row, the column dividers and, for "Year" only, one bar per task, all
         /// onto the first slide of the selection. TermUnit must exactly match one of the case
         /// labels below; any other value draws nothing, and "Week" draws nothing either.
@@ -149,6 +217,9 @@ namespace PowerUpKit_VSTO.Controller
             switch (TermUnit)
             {
                 case "Year":
+                    // The columns drawn, each with its first and last date, for placing the task
+                    // bars.
+                    List<Tuple<DateTime, DateTime, Shape>> yearColumns = new List<Tuple<DateTime, DateTime, Shape>>();
                     // A partial first column is FirstRemainderCount column-widths wide. For
                     // example, 0.5 × 80 = 40 wide. It sits flush at the start with no margin
                     // before it.
@@ -173,6 +244,7 @@ namespace PowerUpKit_VSTO.Controller
                         heder.TextFrame2.WordWrap = Microsoft.Office.Core.MsoTriState.msoFalse;
 
                         heder.TextFrame2.TextRange.Text = StartDatetime.ToString("yyyy") + Environment.NewLine + StartDatetime.ToString("M/d") + " - " + this.FirstTermEnd.ToString("M/d");
+                        yearColumns.Add(Tuple.Create(StartDatetime, this.FirstTermEnd, heder));
                         currentValueX = currentValueX + heder.Width;
 
                     }
@@ -216,6 +288,7 @@ namespace PowerUpKit_VSTO.Controller
                         heder.TextFrame2.TextRange.Font.Size = HeaderFontSize;
                         heder.TextFrame2.TextRange.Text = this.StartDatetime.AddYears(i).ToString("yyyy") + Environment.NewLine
                             + "1/1" + " - " + 12 + "/" + "31";
+                        yearColumns.Add(Tuple.Create(this.FirstTermEnd.AddYears(i - 1).AddDays(1), this.FirstTermEnd.AddYears(i), heder));
 
                         // The next column is placed from this header's actual right edge, as
                         // PowerPoint reports it.
@@ -237,6 +310,7 @@ namespace PowerUpKit_VSTO.Controller
                         // The year comes from the day after FirstTermEnd moved forward by Count
                         // years. The span runs from 1/1 to the end date.
                         heder.TextFrame2.TextRange.Text = this.FirstTermEnd.AddYears(Count).AddDays(1).ToString("yyyy") + Environment.NewLine + "1/1" + " - " + this.EndDatetime.ToString("M/d");
+                        yearColumns.Add(Tuple.Create(this.FirstTermEnd.AddYears(Count).AddDays(1), this.EndDatetime, heder));
                         currentValueX = heder.Left + heder.Width;
 
                     }
@@ -251,55 +325,15 @@ namespace PowerUpKit_VSTO.Controller
                     //taskテキストの挿入
                     for (int i = 0; i < GanntCahrtTasks.Count; i++)
                     {
-                        // A task is drawn when its start falls in [StartDatetime, EndDatetime) or
-                        // its end falls in (StartDatetime, EndDatetime]. A task that spans the
-                        // whole range on both sides matches neither test and is skipped.
-                        if ((StartDatetime <= GanntCahrtTasks[i].StartDate && GanntCahrtTasks[i].StartDate < EndDatetime) || (StartDatetime < GanntCahrtTasks[i].EndDate && GanntCahrtTasks[i].EndDate <= EndDatetime))
+                        // A task is drawn when its start falls in [StartDatetime, EndDatetime), its
+                        // end falls in (StartDatetime, EndDatetime], or it spans the whole range.
+                        if ((StartDatetime <= GanntCahrtTasks[i].StartDate && GanntCahrtTasks[i].StartDate < EndDatetime) || (StartDatetime < GanntCahrtTasks[i].EndDate && GanntCahrtTasks[i].EndDate <= EndDatetime)
+                            || (GanntCahrtTasks[i].StartDate < StartDatetime && EndDatetime < GanntCahrtTasks[i].EndDate))
                         {
-
-
-
-                            float taskTextBossX = 0f;
-                            float taskTextBossWidth = 0f;
-                            // A task starting on or before the chart start is clipped to the left
-                            // edge.
-                            if (StartDatetime >= GanntCahrtTasks[i].StartDate)
-                            {
-
-                                taskTextBossX = baseValueX;
-
-                            }
-                            else if (StartDatetime.AddDays(this.FirstRemainderDyas) == GanntCahrtTasks[i].StartDate)
-                            {
-                                taskTextBossX = baseValueX + OneColumnWidth * this.FirstRemainderCount;
-                            }
-                            else if (StartDatetime.AddDays(this.FirstRemainderDyas) > GanntCahrtTasks[i].StartDate)
-                            {
-                                // A start inside the partial first year is placed in proportion to
-                                // a 365-day year. For example, 73 days in with a width of 100
-                                // gives an offset of 20.
-                                taskTextBossX = baseValueX + (GanntCahrtTasks[i].StartDate - StartDatetime).Days / 365f * OneColumnWidth;
-                            }
-
-
-                            else
-                            {
-                                // Any later start uses a fixed offset of 100 from the base X,
-                                // whatever the date.
-                                taskTextBossX = baseValueX + 100;
-                            }
-
-
-                            // Every bar runs to the right edge of the last header. A bar whose end
-                            // differs from EndDatetime is shortened by a fixed 100.
-                            if (EndDatetime!= GanntCahrtTasks[i].EndDate)
-                            {
-                                taskTextBossWidth = currentValueX - taskTextBossX - 100;
-                            }
-                            else
-                            {
-                                taskTextBossWidth = currentValueX - taskTextBossX;
-                            }
+                            // The bar runs between its dates as they lie on the columns drawn.
+                            GanntCahrtTasks[i].LeftEdge = DateToX(GanntCahrtTasks[i].StartDate, baseValueX, yearColumns);
+                            GanntCahrtTasks[i].RightEdge = DateToX(GanntCahrtTasks[i].EndDate, baseValueX, yearColumns);
+                            GanntCahrtTasks[i].Width = GanntCahrtTasks[i].RightEdge - GanntCahrtTasks[i].LeftEdge;
 
                             // The bar text is "No: name" on one line, then "start ~ end" in
                             // yyyy/M/d form.
@@ -308,7 +342,7 @@ namespace PowerUpKit_VSTO.Controller
                             // Task i goes in row i + 1 under the header. For example, with a
                             // height of 30 and a margin of 10, task 0 sits at base Y + 40 and task
                             // 1 at base Y + 80. Skipped tasks still use up their row.
-                            shape = slide.Shapes.AddShape(GanntCahrtTasks[i].AutoShapeType, taskTextBossX, baseValueY + (OneColumnHeight + ColumnsVerticalMargin) * (i + 1), taskTextBossWidth, OneColumnHeight);
+                            shape = slide.Shapes.AddShape(GanntCahrtTasks[i].AutoShapeType, GanntCahrtTasks[i].LeftEdge, baseValueY + (OneColumnHeight + ColumnsVerticalMargin) * (i + 1), GanntCahrtTasks[i].Width, OneColumnHeight);
                             shape.Fill.ForeColor.RGB = GanntCahrtTasks[i].FillColor;
                             shape.Line.ForeColor.RGB = GanntCahrtTasks[i].LineColor;
                             shape.Line.Weight = GanntCahrtTasks[i].LineWeight;
@@ -346,7 +380,7 @@ namespace PowerUpKit_VSTO.Controller
                     {
                         currentValueX = currentValueX - this.ColumnsHorizontalMargin;
                     }
-                    DateTime temp = new DateTime();
+                    DateTime temp = this.FirstTermEnd;
                     // Runs Count - 1 times, unlike Year, which runs Count times.
                     for (int i = 1; i < Count; i++)
                     {
@@ -373,13 +407,10 @@ namespace PowerUpKit_VSTO.Controller
 
                         currentValueX = heder.Left + heder.Width;
                     }
-                    // The remainder label depends on temp from the last loop pass. If the loop did
-                    // not run, temp is the default DateTime in January, and the label starts at
-                    // 7/1.
+                    // The remainder is the half after the last column drawn: temp holds that
+                    // column's end, FirstTermEnd when no full column was drawn.
                     if (this.SecondRemainderCount > 0)
                     {
-                        // This block does not move currentValueX, so the closing line below sits
-                        // at the end of the last full column.
                         heder = slide.Shapes.AddShape(Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, currentValueX + ColumnsHorizontalMargin, 0f, OneColumnWidth * this.SecondRemainderCount, OneColumnHeight);
                         heder.Fill.ForeColor.RGB = Color.FromArgb(255, 255, 255).ToArgb();
                         heder.Line.ForeColor.RGB = Color.FromArgb(0, 0, 0).ToArgb();
@@ -396,6 +427,7 @@ namespace PowerUpKit_VSTO.Controller
                             heder.TextFrame2.TextRange.Text = this.EndDatetime.ToString("yyyy") + Environment.NewLine
                              + "7/1" + " - " + this.EndDatetime.ToString("M/d");
                         }
+                        currentValueX = heder.Left + heder.Width;
                     }
                     //最終ラインの挿入
                     shape = slide.Shapes.AddLine(currentValueX, currentValueY + OneColumnHeight, currentValueX, currentValueY + OneColumnHeight + sumHeight);
@@ -430,7 +462,7 @@ namespace PowerUpKit_VSTO.Controller
                     {
                         currentValueX = currentValueX - this.ColumnsHorizontalMargin;
                     }
-                    DateTime temp2 = new DateTime();
+                    DateTime temp2 = this.FirstTermEnd;
                     for (int i = 1; i < Count; i++)
                     {
                         if (currentValueX == 0f)
@@ -489,28 +521,25 @@ namespace PowerUpKit_VSTO.Controller
                         shape.Line.Weight = this.LineWeight;
                         shape.Line.ForeColor.RGB = Color.FromArgb(127, 127, 127).ToArgb();
 
-                        // currentValueX is not advanced, so the closing line lands at the end of
-                        // the last full column.
                         heder = slide.Shapes.AddShape(Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, currentValueX + ColumnsHorizontalMargin, 0f, OneColumnWidth * this.SecondRemainderCount, OneColumnHeight);
                         heder.Fill.ForeColor.RGB = Color.FromArgb(255, 255, 255).ToArgb();
                         heder.Line.ForeColor.RGB = Color.FromArgb(0, 0, 0).ToArgb();
                         heder.TextFrame2.TextRange.Font.Size = HeaderFontSize;
                         heder.TextFrame.TextRange.Font.Color.RGB = Color.FromArgb(0, 0, 0).ToArgb();
                         heder.TextFrame2.WordWrap = Microsoft.Office.Core.MsoTriState.msoFalse;
-                        // Like the half-year case, the remainder label is read from the last
-                        // temp2. The thresholds here are 9, 4 and 3, not those of the loop. With
-                        // no loop pass, temp2 is in January and the label starts at 1/1.
-                        if (temp2.Month >= 9)
+                        // As in the half-year case, the remainder is the quarter after the last
+                        // column drawn, whose end temp2 holds: a quarter's last month.
+                        if (temp2.Month == 9)
                         {
                             heder.TextFrame2.TextRange.Text = this.EndDatetime.ToString("yyyy") + Environment.NewLine
                              + "10/1" + " - " + this.EndDatetime.ToString("M/d");
                         }
-                        else if (temp2.Month >= 4)
+                        else if (temp2.Month == 6)
                         {
                             heder.TextFrame2.TextRange.Text = this.EndDatetime.ToString("yyyy") + Environment.NewLine
                             + "7/1" + " - " + this.EndDatetime.ToString("M/d");
                         }
-                        else if (temp2.Month >= 3)
+                        else if (temp2.Month == 3)
                         {
                             heder.TextFrame2.TextRange.Text = this.EndDatetime.ToString("yyyy") + Environment.NewLine
                             + "4/1" + " - " + this.EndDatetime.ToString("M/d");
@@ -520,6 +549,7 @@ namespace PowerUpKit_VSTO.Controller
                             heder.TextFrame2.TextRange.Text = this.EndDatetime.ToString("yyyy") + Environment.NewLine
                              + "1/1" + " - " + this.EndDatetime.ToString("M/d");
                         }
+                        currentValueX = heder.Left + heder.Width;
                     }
 
                     //最終ラインの挿入
@@ -595,8 +625,6 @@ namespace PowerUpKit_VSTO.Controller
                         shape.Line.Weight = this.LineWeight;
                         shape.Line.ForeColor.RGB = Color.FromArgb(127, 127, 127).ToArgb();
 
-                        // Not advanced, so the closing line stays at the end of the last full
-                        // month.
                         heder = slide.Shapes.AddShape(Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, currentValueX + ColumnsHorizontalMargin, 0f, OneColumnWidth * this.SecondRemainderCount, OneColumnHeight);
                         heder.Fill.ForeColor.RGB = Color.FromArgb(255, 255, 255).ToArgb();
                         heder.Line.ForeColor.RGB = Color.FromArgb(0, 0, 0).ToArgb();
@@ -609,6 +637,7 @@ namespace PowerUpKit_VSTO.Controller
                         // end date itself.
                         heder.TextFrame2.TextRange.Text = this.EndDatetime.ToString("yyyy") + Environment.NewLine
                             + this.EndDatetime.Month + "/1" + " - " + this.EndDatetime.ToString("M/d");
+                        currentValueX = heder.Left + heder.Width;
 
                     }
 

@@ -59,7 +59,7 @@ namespace PowerUpKit_VSTO.Pains
             {
                 return;
             }
-            actionController.AlignMiddleAction(selection);
+            actionController.AlignMiddleAction();
         }
         private void AlignCenterButton_Click(object sender, EventArgs e)
         {
@@ -69,7 +69,7 @@ namespace PowerUpKit_VSTO.Pains
             {
                 return;
             }
-            actionController.AlignCenterAction(selection);
+            actionController.AlignCenterAction();
         }
         private void AlignLeftButton_Click(object sender, EventArgs e)
         {
@@ -79,7 +79,7 @@ namespace PowerUpKit_VSTO.Pains
             {
                 return;
             }
-            actionController.AlignLeftAction(selection);
+            actionController.AlignLeftAction();
         }
         private void AlignRightButton_Click(object sender, EventArgs e)
         {
@@ -89,7 +89,7 @@ namespace PowerUpKit_VSTO.Pains
             {
                 return;
             }
-            actionController.AlignRightAction(selection);
+            actionController.AlignRightAction();
         }
         private void AlignTopButton_Click(object sender, EventArgs e)
         {
@@ -99,7 +99,7 @@ namespace PowerUpKit_VSTO.Pains
             {
                 return;
             }
-            actionController.AlignTopAction(selection);
+            actionController.AlignTopAction();
         }
         private void AlignBottomButton_Click(object sender, EventArgs e)
         {
@@ -109,7 +109,7 @@ namespace PowerUpKit_VSTO.Pains
             {
                 return;
             }
-            actionController.AlignBottomAction(selection);
+            actionController.AlignBottomAction();
         }
         private void SameWidthButton_Click(object sender, EventArgs e)
         {
@@ -315,6 +315,7 @@ namespace PowerUpKit_VSTO.Pains
                 // This must run before the enable checks and before later actions. Handlers and
                 // actions read the selection back from the controller, so it has to be current.
                 actionController.setActiveSelection(sel);
+                actionController.setActivePresentation(pre);
                 enableController.GetAlignMiddleButtonEnable(this.AlignMiddleButton);
                 enableController.GetAlignCenterButtonEnable(this.AlignCenterButton);
                 enableController.GetAlignLeftButtonEnable(this.AlignLeftButton);
