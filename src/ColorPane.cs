@@ -266,7 +266,8 @@ namespace PowerUpKit_VSTO
                 Color fontColor = Color.FromArgb(fontForeColorObject.RGB);
 
                 // Setting Tag to true tells the font ValueChanged handlers not to write back. The
-                // first ValueChanged that fires then resets all four tags to false.
+                // first ValueChanged that fires then resets all four tags to false; a box whose
+                // value does not change raises none, so the tags are cleared again below.
                 FontRNumericUpDown.Tag = true;
                 FontGNumericUpDown.Tag = true;
                 FontBNumericUpDown.Tag = true;
@@ -280,6 +281,10 @@ namespace PowerUpKit_VSTO
                 FontColorBox.BackColor = Color.FromArgb((int)FontRNumericUpDown.Value,
                                                                (int)FontGNumericUpDown.Value,
                                                                (int)FontBNumericUpDown.Value);
+                FontRNumericUpDown.Tag = false;
+                FontGNumericUpDown.Tag = false;
+                FontBNumericUpDown.Tag = false;
+                FontColorBox.Tag = false;
             }
         }
         #endregion
@@ -664,6 +669,11 @@ namespace PowerUpKit_VSTO
                                                                (int)FontRNumericUpDown.Value).ToArgb();
 
                 }
+                // A box whose value did not change raised no ValueChanged to clear its tag.
+                FontColorBox.Tag = false;
+                FontRNumericUpDown.Tag = false;
+                FontGNumericUpDown.Tag = false;
+                FontBNumericUpDown.Tag = false;
             }
         }
 
