@@ -52,6 +52,8 @@ namespace PowerPointStandIn
         {
             this.slide = slide;
             Text = "PowerPoint (stand-in)";
+            StartPosition = FormStartPosition.Manual;
+            Location = new Point(0, 0);
             ClientSize = new Size(900, 420);
             Controls.Add(details);
             Controls.Add(shapeList);
@@ -98,7 +100,11 @@ namespace PowerPointStandIn
                     s.Line.Visible == MsoTriState.msoFalse ? "none" : Rgb(s.Line.ForeColor.RGB), s.Line.Weight, s.Line.DashStyle,
                     Rgb(s.TextFrame.TextRange.Font.Color.RGB), s.TextFrame.TextRange.Text.Replace("\r\n", " / ").Replace("\n", " / ")));
             }
-            if (details.Text != text.ToString()) details.Text = text.ToString();
+            if (details.Text != text.ToString())
+            {
+                details.Text = text.ToString();
+                details.Select(0, 0);
+            }
         }
 
         /// <summary>PowerPoint keeps red in the lowest byte.</summary>

@@ -3,6 +3,8 @@
 // run here.
 using System;
 using System.Collections.ObjectModel;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Microsoft.Office.Tools
@@ -33,7 +35,8 @@ namespace Microsoft.Office.Tools
     {
         public CustomTaskPane Add(UserControl control, string title)
         {
-            CustomTaskPane pane = new CustomTaskPane(control, title);
+            // The panes stand side by side, right of the document window, as docked task panes do.
+            CustomTaskPane pane = new CustomTaskPane(control, title, new Point(920 + this.Sum(p => p.Control.Width + 20), 0));
             Add(pane);
             return pane;
         }
@@ -41,12 +44,14 @@ namespace Microsoft.Office.Tools
 
     public class CustomTaskPane
     {
+        private readonly Point location;
         private Form window;
 
-        internal CustomTaskPane(UserControl control, string title)
+        internal CustomTaskPane(UserControl control, string title, Point location)
         {
             Control = control;
             Title = title;
+            this.location = location;
         }
 
         public UserControl Control { get; }
@@ -59,7 +64,7 @@ namespace Microsoft.Office.Tools
             {
                 if (window == null)
                 {
-                    window = new Form { Text = Title, ClientSize = Control.Size, AutoScroll = true };
+                    window = new Form { Text = Title, ClientSize = Control.Size, AutoScroll = true, StartPosition = FormStartPosition.Manual, Location = location };
                     window.Controls.Add(Control);
                     // Closing the window hides the pane, as closing a task pane does.
                     window.FormClosing += (sender, e) => { e.Cancel = e.CloseReason == CloseReason.UserClosing; window.Hide(); };
