@@ -13,7 +13,7 @@ namespace Microsoft.Office.Core
     public enum MsoLineDashStyle
     {
         msoLineSolid = 1, msoLineSquareDot = 2, msoLineRoundDot = 3, msoLineDash = 4, msoLineDashDot = 5,
-        msoLineDashDotDot = 6, msoLineLongDash = 7, msoLineLongDashDot = 8, msoLineLongDashDotDot = 9
+        msoLineLongDash = 7, msoLineLongDashDot = 8, msoLineLongDashDotDot = 9
     }
 
     public enum MsoAlignCmd { msoAlignLefts = 0, msoAlignCenters = 1, msoAlignRights = 2, msoAlignTops = 3, msoAlignMiddles = 4, msoAlignBottoms = 5 }

@@ -14,7 +14,7 @@ namespace Microsoft.Office.Interop.PowerPoint
 {
     public delegate void EApplication_WindowSelectionChangeEventHandler(Selection Sel);
 
-    public enum PpSelectionType { ppSelectionNone = 0, ppSelectionSlides = 1, ppSelectionShapes = 2, ppSelectionText = 3 }
+    public enum PpSelectionType { ppSelectionNone = 0, ppSelectionSlides = 1, ppSelectionShapes = 2 }
 
     public enum PpSlideLayout { ppLayoutBlank = 12 }
 
