@@ -1,4 +1,3 @@
-using System;
 using PowerUpKit_VSTO.Pains;
 using PowerPoint = Microsoft.Office.Interop.PowerPoint;
 

@@ -92,7 +92,6 @@ namespace Microsoft.Office.Interop.PowerPoint
     public class Slides
     {
         private readonly Presentation presentation;
-        internal readonly List<Slide> List = new List<Slide>();
 
         internal Slides(Presentation presentation)
         {
@@ -103,7 +102,6 @@ namespace Microsoft.Office.Interop.PowerPoint
         public Slide Add(int Index, PpSlideLayout Layout)
         {
             Slide slide = new Slide();
-            List.Insert(Index - 1, slide);
             if (presentation.Window.Selection.Slide == null)
             {
                 presentation.Window.Selection.Slide = slide;
