@@ -362,8 +362,8 @@ namespace PowerUpKit_VSTO
 
                         // Unlike the Year case, this counts steps from the first term end rather
                         // than from the start date. The loop stops at the first six-month step
-                        // that is not before EndDatetime.
-                        while (ganntChartController.FirstTermEnd.AddMonths(6 * ganntChartController.Count) < ganntChartController.EndDatetime)
+                        // whose month end is not before EndDatetime.
+                        while (UtilCalculator.CalucEndOfMonth(ganntChartController.FirstTermEnd.AddMonths(6 * ganntChartController.Count)) < ganntChartController.EndDatetime)
                         {
                             ganntChartController.Count++;
                         }
@@ -411,7 +411,7 @@ namespace PowerUpKit_VSTO
                         // quarter.
                         ganntChartController.FirstRemainderCount = (float)Math.Round(ganntChartController.FirstRemainderDyas / 91.25, 1);
 
-                        while (ganntChartController.FirstTermEnd.AddMonths(3 * ganntChartController.Count) < ganntChartController.EndDatetime)
+                        while (UtilCalculator.CalucEndOfMonth(ganntChartController.FirstTermEnd.AddMonths(3 * ganntChartController.Count)) < ganntChartController.EndDatetime)
                         {
                             ganntChartController.Count++;
                         }
@@ -448,7 +448,7 @@ namespace PowerUpKit_VSTO
                         // 2024/5/10 with a month end of 2024/5/31 gives 21 days and 0.7.
                         ganntChartController.FirstRemainderCount = (float)Math.Round(ganntChartController.FirstRemainderDyas / 30, 1);
 
-                        while (ganntChartController.FirstTermEnd.AddMonths(ganntChartController.Count) < ganntChartController.EndDatetime)
+                        while (UtilCalculator.CalucEndOfMonth(ganntChartController.FirstTermEnd.AddMonths(ganntChartController.Count)) < ganntChartController.EndDatetime)
                         {
                             ganntChartController.Count++;
                         }

@@ -73,12 +73,21 @@ namespace PowerUpKit_VSTO.Tests
         // June is in the first half.
         [InlineData("Six Month", "2025/6/10", "2026/6/15", "2025 6/10 - 6/30|2025 7/1 - 12/31|2026 1/1 - 6/15")]
         [InlineData("Six Month", "2025/8/1", "2026/3/1", "2025 8/1 - 12/31|2026 1/1 - 3/1")]
+        // An end on a term's last day, which stepping by months from a 30th falls short of.
+        [InlineData("Six Month", "2026/1/1", "2026/12/31", "2026 1/1 - 6/30|2026 7/1 - 12/31")]
+        [InlineData("Quarter", "2026/4/1", "2027/3/31", "2026 4/1 - 6/30|2026 7/1 - 9/30|2026 10/1 - 12/31|2027 1/1 - 3/31")]
+        [InlineData("Quarter", "2026/7/1", "2026/12/31", "2026 7/1 - 9/30|2026 10/1 - 12/31")]
+        [InlineData("Month", "2026/4/1", "2026/7/31", "2026 4/1 - 4/30|2026 5/1 - 5/31|2026 6/1 - 6/30|2026 7/1 - 7/31")]
+        [InlineData("Month", "2026/2/10", "2026/5/30", "2026 2/10 - 2/28|2026 3/1 - 3/31|2026 4/1 - 4/30|2026 5/1 - 5/30")]
         public void ColumnsFollowTheCalendarTerms(string unit, string start, string end, string labels)
         {
             using (var session = new AddInSession())
             {
                 Insert(session, unit, start, end);
-                Assert.Equal(labels, string.Join("|", Headers(session).Select(Label)));
+                var headers = Headers(session);
+                Assert.Equal(labels, string.Join("|", headers.Select(Label)));
+                var closingLine = Shapes(session).Last(s => s.Name.StartsWith("Straight Connector"));
+                Assert.Equal(headers.Max(h => h.Left + h.Width), closingLine.Left, 3);
             }
         }
 
