@@ -31,9 +31,17 @@ namespace PowerPointStandIn
             red.TextFrame.TextRange.Text = "C";
             slide.Shapes.AddShape(MsoAutoShapeType.msoShapeOval, 600, 300, 100, 60).TextFrame.TextRange.Text = "D";
 
+            // An add-in's handler that throws doesn't end PowerPoint: the error is reported.
+            Application.ThreadException += (sender, e) => MessageBox.Show(e.Exception.ToString(), "PowerPoint (stand-in)");
             ThisAddIn addIn = new ThisAddIn();
             HostForm form = new HostForm(slide);
-            form.Shown += (sender, e) => addIn.Start();
+            form.Shown += (sender, e) =>
+            {
+                addIn.Start();
+                // The slide is selected from the start: unselecting no shapes raises the selection
+                // change for it.
+                new PowerPoint.Application().ActiveWindow.Selection.Unselect();
+            };
             form.FormClosed += (sender, e) => addIn.Stop();
             Application.Run(form);
         }
