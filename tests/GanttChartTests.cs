@@ -41,6 +41,20 @@ namespace PowerUpKit_VSTO.Tests
         [InlineData("Quarter", "2025/2/10", "2025/9/15", "2025 2/10 - 3/31|2025 4/1 - 6/30|2025 7/1 - 9/15")]
         [InlineData("Month", "2025/5/10", "2025/8/15", "2025 5/10 - 5/31|2025 6/1 - 6/30|2025 7/1 - 7/31|2025 8/1 - 8/15")]
         [InlineData("Day", "2025/5/10", "2025/5/12", "5/10 (Sat)|5/11 (Sun)|5/12 (Mon)")]
+        // A quarter ending after December, and a remainder after the first partial quarter.
+        [InlineData("Quarter", "2025/2/10", "2026/2/1", "2025 2/10 - 3/31|2025 4/1 - 6/30|2025 7/1 - 9/30|2025 10/1 - 12/31|2026 1/1 - 2/1")]
+        [InlineData("Quarter", "2025/5/10", "2025/8/1", "2025 5/10 - 6/30|2025 7/1 - 8/1")]
+        // The last quarter starts on July 1: four days of it round to no column.
+        [InlineData("Quarter", "2025/2/10", "2025/7/5", "2025 2/10 - 3/31|2025 4/1 - 6/30")]
+        // June is in the first half.
+        [InlineData("Six Month", "2025/6/10", "2026/6/15", "2025 6/10 - 6/30|2025 7/1 - 12/31|2026 1/1 - 6/15")]
+        [InlineData("Six Month", "2025/8/1", "2026/3/1", "2025 8/1 - 12/31|2026 1/1 - 3/1")]
+        // An end on a term's last day, which stepping by months from a 30th falls short of.
+        [InlineData("Six Month", "2026/1/1", "2026/12/31", "2026 1/1 - 6/30|2026 7/1 - 12/31")]
+        [InlineData("Quarter", "2026/4/1", "2027/3/31", "2026 4/1 - 6/30|2026 7/1 - 9/30|2026 10/1 - 12/31|2027 1/1 - 3/31")]
+        [InlineData("Quarter", "2026/7/1", "2026/12/31", "2026 7/1 - 9/30|2026 10/1 - 12/31")]
+        [InlineData("Month", "2026/4/1", "2026/7/31", "2026 4/1 - 4/30|2026 5/1 - 5/31|2026 6/1 - 6/30|2026 7/1 - 7/31")]
+        [InlineData("Month", "2026/2/10", "2026/5/30", "2026 2/10 - 2/28|2026 3/1 - 3/31|2026 4/1 - 4/30|2026 5/1 - 5/30")]
         public void InsertDrawsTheColumnsOfTheUnitAndClosesTheChartAtItsRightEdge(string unit, string start, string end, string labels)
         {
             using (var session = new AddInSession())
@@ -61,33 +75,6 @@ namespace PowerUpKit_VSTO.Tests
             {
                 Insert(session, "Week", "2025/5/10", "2025/8/15");
                 Assert.Equal(0, session.Slide.Shapes.Count);
-            }
-        }
-
-        [Theory]
-        // A quarter ending after December, and a remainder after the first partial quarter.
-        [InlineData("Quarter", "2025/2/10", "2026/2/1", "2025 2/10 - 3/31|2025 4/1 - 6/30|2025 7/1 - 9/30|2025 10/1 - 12/31|2026 1/1 - 2/1")]
-        [InlineData("Quarter", "2025/5/10", "2025/8/1", "2025 5/10 - 6/30|2025 7/1 - 8/1")]
-        // The last quarter starts on July 1: four days of it round to no column.
-        [InlineData("Quarter", "2025/2/10", "2025/7/5", "2025 2/10 - 3/31|2025 4/1 - 6/30")]
-        // June is in the first half.
-        [InlineData("Six Month", "2025/6/10", "2026/6/15", "2025 6/10 - 6/30|2025 7/1 - 12/31|2026 1/1 - 6/15")]
-        [InlineData("Six Month", "2025/8/1", "2026/3/1", "2025 8/1 - 12/31|2026 1/1 - 3/1")]
-        // An end on a term's last day, which stepping by months from a 30th falls short of.
-        [InlineData("Six Month", "2026/1/1", "2026/12/31", "2026 1/1 - 6/30|2026 7/1 - 12/31")]
-        [InlineData("Quarter", "2026/4/1", "2027/3/31", "2026 4/1 - 6/30|2026 7/1 - 9/30|2026 10/1 - 12/31|2027 1/1 - 3/31")]
-        [InlineData("Quarter", "2026/7/1", "2026/12/31", "2026 7/1 - 9/30|2026 10/1 - 12/31")]
-        [InlineData("Month", "2026/4/1", "2026/7/31", "2026 4/1 - 4/30|2026 5/1 - 5/31|2026 6/1 - 6/30|2026 7/1 - 7/31")]
-        [InlineData("Month", "2026/2/10", "2026/5/30", "2026 2/10 - 2/28|2026 3/1 - 3/31|2026 4/1 - 4/30|2026 5/1 - 5/30")]
-        public void ColumnsFollowTheCalendarTerms(string unit, string start, string end, string labels)
-        {
-            using (var session = new AddInSession())
-            {
-                Insert(session, unit, start, end);
-                var headers = Headers(session);
-                Assert.Equal(labels, string.Join("|", headers.Select(Label)));
-                var closingLine = Shapes(session).Last(s => s.Name.StartsWith("Straight Connector"));
-                Assert.Equal(headers.Max(h => h.Left + h.Width), closingLine.Left, 3);
             }
         }
 
