@@ -260,12 +260,11 @@ namespace PowerUpKit_VSTO.Controller
                     // full 1/1 - 12/31 span.
                     for (int i = 1; i < Count + 1; i++)
                     {
-                        // The solid line is used only when the column edge lies exactly at X 0,
-                        // that is, a chart starting at the slide's left edge with no partial first
-                        // column.
-                        if (currentValueX == 0f)
+                        // The solid line opens the chart at the base X, the first full column's
+                        // left edge, when there is no partial first column.
+                        if (i == 1 && this.FirstRemainderCount <= 0)
                         {
-                            shape = slide.Shapes.AddLine(currentValueX, currentValueY + OneColumnHeight, currentValueX, currentValueY + OneColumnHeight + sumHeight);
+                            shape = slide.Shapes.AddLine(baseValueX, currentValueY + OneColumnHeight, baseValueX, currentValueY + OneColumnHeight + sumHeight);
                             shape.Line.DashStyle = MsoLineDashStyle.msoLineSolid;
                             shape.Line.Weight = this.LineWeight;
                             shape.Line.ForeColor.RGB = Color.FromArgb(127, 127, 127).ToArgb();
@@ -465,9 +464,9 @@ namespace PowerUpKit_VSTO.Controller
                     DateTime temp2 = this.FirstTermEnd;
                     for (int i = 1; i < Count; i++)
                     {
-                        if (currentValueX == 0f)
+                        if (i == 1 && this.FirstRemainderCount <= 0)
                         {
-                            shape = slide.Shapes.AddLine(currentValueX, currentValueY + OneColumnHeight, currentValueX, currentValueY + OneColumnHeight + sumHeight);
+                            shape = slide.Shapes.AddLine(baseValueX, currentValueY + OneColumnHeight, baseValueX, currentValueY + OneColumnHeight + sumHeight);
                             shape.Line.DashStyle = MsoLineDashStyle.msoLineSolid;
                             shape.Line.Weight = this.LineWeight;
                             shape.Line.ForeColor.RGB = Color.FromArgb(127, 127, 127).ToArgb();
@@ -587,9 +586,9 @@ namespace PowerUpKit_VSTO.Controller
                     DateTime temp3;
                     for (int i = 1; i < Count; i++)
                     {
-                        if (currentValueX == 0f)
+                        if (i == 1 && this.FirstRemainderCount <= 0)
                         {
-                            shape = slide.Shapes.AddLine(currentValueX, currentValueY + OneColumnHeight, currentValueX, currentValueY + OneColumnHeight + sumHeight);
+                            shape = slide.Shapes.AddLine(baseValueX, currentValueY + OneColumnHeight, baseValueX, currentValueY + OneColumnHeight + sumHeight);
                             shape.Line.DashStyle = MsoLineDashStyle.msoLineSolid;
                             shape.Line.Weight = this.LineWeight;
                             shape.Line.ForeColor.RGB = Color.FromArgb(127, 127, 127).ToArgb();
