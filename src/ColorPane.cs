@@ -137,7 +137,8 @@ namespace PowerUpKit_VSTO
         /// <summary>
         /// Shows the colours of the first selected shape. The numeric fields and transparency are
         /// filled only when exactly one shape is selected. With several shapes the fields keep
-        /// their previous values, and only the enabled state reflects the first shape.
+        /// their previous values, and only the enabled state and the None boxes reflect the first
+        /// shape.
         /// </summary>
         public void ChangeRGB(PowerPoint.Selection selection, bool fontColorEnable, int shapeCount)   //カラー情報の表示
         {
@@ -157,10 +158,17 @@ namespace PowerUpKit_VSTO
                 FillGNumericUpDown.Enabled = false;
                 FillBNumericUpDown.Enabled = false;
                 TransparencyNumericUpDown.Enabled = false;
+                // The check box shows the first shape's state without its CheckedChanged handler,
+                // which would write that state to every selected shape.
+                FillNoneCheckBox.CheckedChanged -= FillNoneCheckBox_CheckedChanged;
+                FillNoneCheckBox.Checked = true;
+                FillNoneCheckBox.CheckedChanged += FillNoneCheckBox_CheckedChanged;
             }
             else
             {
+                FillNoneCheckBox.CheckedChanged -= FillNoneCheckBox_CheckedChanged;
                 FillNoneCheckBox.Checked = false;
+                FillNoneCheckBox.CheckedChanged += FillNoneCheckBox_CheckedChanged;
                 if (shapeCount == 1)
                 {
                     FillColorBox.BackColor = Color.FromArgb((int)FillRNumericUpDown.Value,
@@ -197,9 +205,15 @@ namespace PowerUpKit_VSTO
                 LineBNumericUpDown.Enabled = false;
                 LineWeightNumericUpDown.Enabled = false;
                 LineDashStyleComboBox.Enabled = false;
+                LineNoneCheckBox.CheckedChanged -= LineNoneCheckBox_CheckedChanged;
+                LineNoneCheckBox.Checked = true;
+                LineNoneCheckBox.CheckedChanged += LineNoneCheckBox_CheckedChanged;
             }
             else
             {
+                LineNoneCheckBox.CheckedChanged -= LineNoneCheckBox_CheckedChanged;
+                LineNoneCheckBox.Checked = false;
+                LineNoneCheckBox.CheckedChanged += LineNoneCheckBox_CheckedChanged;
                 if (shapeCount == 1)
                 {
                     // The crossed channels put the shape's red into the R field, as with the fill.
@@ -212,8 +226,9 @@ namespace PowerUpKit_VSTO
 
 
                     // Line.Weight is shown in points. The field allows 0 to 300 in steps of 0.25
-                    // with two decimals. A weight above 300 would make the Value assignment throw.
-                    LineWeightNumericUpDown.Value = (decimal)selection.ShapeRange[1].Line.Weight;
+                    // with two decimals. A weight above 300 would make the Value assignment throw;
+                    // a negative one is shown as 0, as below.
+                    LineWeightNumericUpDown.Value = Math.Max(0, (decimal)selection.ShapeRange[1].Line.Weight);
                     LineNoneCheckBox.Checked = selection.ShapeRange[1].Line.Visible == MsoTriState.msoFalse;
 
                     //線スタイルの初期値設定
@@ -438,8 +453,8 @@ namespace PowerUpKit_VSTO
 
         #region 線色設定
         /// <summary>
-        /// The colour is written to every selected shape's line after the dialog closes, using
-        /// whatever the R, G and B fields hold at that moment.
+        /// The colour is written to every selected shape's line once the dialog closes with OK,
+        /// using whatever the R, G and B fields hold at that moment.
         /// </summary>
         private void LineColorButton_Click(object sender, EventArgs e)
         {
@@ -451,14 +466,14 @@ namespace PowerUpKit_VSTO
                 LineRNumericUpDown.Value = loaLineColorData.Color.R;
                 LineGNumericUpDown.Value = loaLineColorData.Color.G;
                 LineBNumericUpDown.Value = loaLineColorData.Color.B;
-            }
-            PowerPoint.Selection sel = actionController.getActiveSelection();
-            for (int i = 1; i <= pptApp.ActiveWindow.Selection.ShapeRange.Count; i++)
-            {
-                // The (B, G, R) argument order puts red in the lowest byte, as PowerPoint expects.
-                sel.ShapeRange[i].Line.ForeColor.RGB = Color.FromArgb((int)LineBNumericUpDown.Value,
-                                                           (int)LineGNumericUpDown.Value,
-                                                           (int)LineRNumericUpDown.Value).ToArgb();
+                PowerPoint.Selection sel = actionController.getActiveSelection();
+                for (int i = 1; i <= pptApp.ActiveWindow.Selection.ShapeRange.Count; i++)
+                {
+                    // The (B, G, R) argument order puts red in the lowest byte, as PowerPoint expects.
+                    sel.ShapeRange[i].Line.ForeColor.RGB = Color.FromArgb((int)LineBNumericUpDown.Value,
+                                                               (int)LineGNumericUpDown.Value,
+                                                               (int)LineRNumericUpDown.Value).ToArgb();
+                }
             }
         }
 

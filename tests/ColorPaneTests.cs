@@ -77,6 +77,11 @@ namespace PowerUpKit_VSTO.Tests
                 Assert.Equal(new[] { 3f, 3f }, new[] { a.Line.Weight, b.Line.Weight });
                 Assert.Equal(new[] { MsoLineDashStyle.msoLineLongDashDot, MsoLineDashStyle.msoLineLongDashDot }, new[] { a.Line.DashStyle, b.Line.DashStyle });
 
+                // The boxes still show green: a cancelled colour dialog writes nothing.
+                b.Line.ForeColor.RGB = Red;
+                Assert.NotNull(AddInSession.MessageShownBy(() => AddInSession.Click(pane, "LineColorButton")));
+                Assert.Equal(new[] { Green, Red }, new[] { a.Line.ForeColor.RGB, b.Line.ForeColor.RGB });
+
                 AddInSession.Find<CheckBox>(pane, "LineNoneCheckBox").Checked = true;
                 Assert.Equal(new[] { MsoTriState.msoFalse, MsoTriState.msoFalse }, new[] { a.Line.Visible, b.Line.Visible });
             }
@@ -123,6 +128,27 @@ namespace PowerUpKit_VSTO.Tests
 
                 session.Select();
                 Assert.False(enabled("LineWeightNumericUpDown"));
+            }
+        }
+
+        [Fact]
+        public void NoneBoxesShowTheFirstShapeAndSelectingChangesNoShape()
+        {
+            using (var session = new AddInSession())
+            {
+                Func<string, bool> ticked = name => AddInSession.Find<CheckBox>(session.ColorPane, name).Checked;
+                var filled = session.Add(0, 0, 100, 50);
+                var bare = session.Add(200, 0, 100, 50);
+                bare.Fill.Visible = MsoTriState.msoFalse;
+                bare.Line.Visible = MsoTriState.msoFalse;
+                session.Select(bare);
+                Assert.True(ticked("FillNoneCheckBox"));
+                Assert.True(ticked("LineNoneCheckBox"));
+
+                session.Select(filled, bare);
+                Assert.False(ticked("FillNoneCheckBox"));
+                Assert.False(ticked("LineNoneCheckBox"));
+                Assert.Equal(new[] { MsoTriState.msoFalse, MsoTriState.msoFalse }, new[] { bare.Fill.Visible, bare.Line.Visible });
             }
         }
     }
