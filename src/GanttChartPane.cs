@@ -322,6 +322,12 @@ namespace PowerUpKit_VSTO
                         ganntChartController.FirstTermEnd = ganntChartController.FirstTermEnd.AddYears(ganntChartController.StartDatetime.Year - 1);
                         ganntChartController.FirstTermEnd = ganntChartController.FirstTermEnd.AddMonths(11);
                         ganntChartController.FirstTermEnd = ganntChartController.FirstTermEnd.AddDays(30);
+                        // A range that ends inside its first term draws that term up to the end
+                        // date alone.
+                        if (ganntChartController.EndDatetime < ganntChartController.FirstTermEnd)
+                        {
+                            ganntChartController.FirstTermEnd = ganntChartController.EndDatetime;
+                        }
                         ganntChartController.FirstRemainderDyas = (ganntChartController.FirstTermEnd - ganntChartController.StartDatetime).TotalDays;
                         ganntChartController.FirstRemainderCount = (float)Math.Round(ganntChartController.FirstRemainderDyas / 365, 1);
 
@@ -354,6 +360,10 @@ namespace PowerUpKit_VSTO
                         {
                             ganntChartController.FirstTermEnd = ganntChartController.FirstTermEnd.AddMonths(11);
                             ganntChartController.FirstTermEnd = ganntChartController.FirstTermEnd.AddDays(30);
+                        }
+                        if (ganntChartController.EndDatetime < ganntChartController.FirstTermEnd)
+                        {
+                            ganntChartController.FirstTermEnd = ganntChartController.EndDatetime;
                         }
                         ganntChartController.FirstRemainderDyas = (ganntChartController.FirstTermEnd - ganntChartController.StartDatetime).TotalDays;
                         // 182.625 is 365.25 / 2, so the remainder is expressed as a fraction of a
@@ -406,6 +416,10 @@ namespace PowerUpKit_VSTO
                             ganntChartController.FirstTermEnd = ganntChartController.FirstTermEnd.AddMonths(11);
                             ganntChartController.FirstTermEnd = ganntChartController.FirstTermEnd.AddDays(30);
                         }
+                        if (ganntChartController.EndDatetime < ganntChartController.FirstTermEnd)
+                        {
+                            ganntChartController.FirstTermEnd = ganntChartController.EndDatetime;
+                        }
                         ganntChartController.FirstRemainderDyas = (ganntChartController.FirstTermEnd - ganntChartController.StartDatetime).TotalDays;
                         // 91.25 is 365 / 4, so the remainder is expressed as a fraction of a
                         // quarter.
@@ -443,6 +457,10 @@ namespace PowerUpKit_VSTO
                         break;
                     case "Month":
                         ganntChartController.FirstTermEnd = UtilCalculator.CalucEndOfMonth(ganntChartController.StartDatetime);
+                        if (ganntChartController.EndDatetime < ganntChartController.FirstTermEnd)
+                        {
+                            ganntChartController.FirstTermEnd = ganntChartController.EndDatetime;
+                        }
                         ganntChartController.FirstRemainderDyas = (ganntChartController.FirstTermEnd - ganntChartController.StartDatetime).TotalDays;
                         // The fraction of a month uses a flat 30 days. For example, a start of
                         // 2024/5/10 with a month end of 2024/5/31 gives 21 days and 0.7.
@@ -474,6 +492,12 @@ namespace PowerUpKit_VSTO
                     // 0 and the remainders are left as they were.
                     default:
                         break;
+                }
+
+                // With the end in the first term, the first column already runs to the end date.
+                if (ganntChartController.FirstTermEnd == ganntChartController.EndDatetime)
+                {
+                    ganntChartController.SecondRemainderCount = 0;
                 }
 
                 // ColumnsCount takes the Count computed for the chosen unit. The remainder

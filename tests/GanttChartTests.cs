@@ -55,6 +55,12 @@ namespace PowerUpKit_VSTO.Tests
         [InlineData("Quarter", "2026/7/1", "2026/12/31", "2026 7/1 - 9/30|2026 10/1 - 12/31")]
         [InlineData("Month", "2026/4/1", "2026/7/31", "2026 4/1 - 4/30|2026 5/1 - 5/31|2026 6/1 - 6/30|2026 7/1 - 7/31")]
         [InlineData("Month", "2026/2/10", "2026/5/30", "2026 2/10 - 2/28|2026 3/1 - 3/31|2026 4/1 - 4/30|2026 5/1 - 5/30")]
+        // A range inside the first term is that term's part alone, with no column after it.
+        [InlineData("Year", "2026/3/1", "2026/9/30", "2026 3/1 - 9/30")]
+        [InlineData("Year", "2026/1/1", "2026/12/31", "2026 1/1 - 12/31")]
+        [InlineData("Six Month", "2026/2/10", "2026/5/1", "2026 2/10 - 5/1")]
+        [InlineData("Quarter", "2026/4/10", "2026/5/20", "2026 4/10 - 5/20")]
+        [InlineData("Month", "2026/5/10", "2026/5/20", "2026 5/10 - 5/20")]
         public void InsertDrawsTheColumnsOfTheUnitAndClosesTheChartAtItsRightEdge(string unit, string start, string end, string labels)
         {
             using (var session = new AddInSession())
