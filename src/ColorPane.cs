@@ -1,10 +1,8 @@
 using Microsoft.Office.Core;
-using Microsoft.Office.Interop.PowerPoint;
 using PowerPoint = Microsoft.Office.Interop.PowerPoint;
 using System;
 using System.Diagnostics;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
 using PowerUpKit_VSTO.Controller;
 

@@ -1,5 +1,3 @@
-using Microsoft.Office.Interop.Excel;
-
 namespace PowerUpKit_VSTO
 {
     /// <summary>

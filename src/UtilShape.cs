@@ -1,4 +1,3 @@
-using Office = Microsoft.Office.Core;
 using powerpoint = Microsoft.Office.Interop.PowerPoint;
 
 namespace PowerUpKit_VSTO

@@ -1,7 +1,6 @@
 using System;
 using System.Globalization;
 using Microsoft.Office.Interop.PowerPoint;
-using Microsoft.Office.Tools;
 using PowerUpKit_VSTO.Models;
 
 namespace PowerUpKit_VSTO.Controller
@@ -244,7 +243,6 @@ namespace PowerUpKit_VSTO.Controller
         public void MiddleNumericUpDownChangedAction(decimal MiddleNumericValue, bool isUseInche)
         {
             Microsoft.Office.Interop.PowerPoint.ShapeRange shRange;
-            WrapperSizePosition shPosition;
 
             Microsoft.Office.Interop.PowerPoint.Selection sel;
             sel = getActiveSelection();
@@ -252,7 +250,6 @@ namespace PowerUpKit_VSTO.Controller
             shRange = sel.ShapeRange;
             for (int i = 1; i <= shRange.Count; i++)
             {
-                shPosition = UtilCalculator.GetVisualSizePosition(shRange[i]);
                 shRange[i].Top = 0;
                 // The value, in cm or inches, is converted to points before the half-height is
                 // subtracted.
@@ -707,10 +704,8 @@ namespace PowerUpKit_VSTO.Controller
         {
             String sRet;
             sRet = System.Convert.ToString(sel.ShapeRange.Count);
-            WrapperSizePosition sp;
             for (int i = 1; i <= sel.ShapeRange.Count; i++)
             {
-                sp = UtilCalculator.GetVisualSizePosition(sel.ShapeRange[i]);
                 sRet = sRet + "," + sel.ShapeRange[i].Left.ToString(CultureInfo.InvariantCulture) + "," + sel.ShapeRange[i].Top.ToString(CultureInfo.InvariantCulture) + "," + sel.ShapeRange[i].Width.ToString(CultureInfo.InvariantCulture) + "," + sel.ShapeRange[i].Height.ToString(CultureInfo.InvariantCulture) + "," + sel.ShapeRange[i].Rotation.ToString(CultureInfo.InvariantCulture);
             }
 

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using Microsoft.Office.Core;
 using Microsoft.Office.Interop.PowerPoint;
 using Excel = Microsoft.Office.Interop.Excel;
-using System.Windows.Forms;
 using System.Drawing;
-using PowerUpKit_VSTO.Models;
 
 namespace PowerUpKit_VSTO.Controller
 {
@@ -187,7 +185,6 @@ namespace PowerUpKit_VSTO.Controller
             float currentValueY = 0f;
             float baseValueX = 0f;
             float baseValueY = 0f;
-            float currentSpanY = 0f;
             String currentTaskRectText;
 
             // Only the X start and the task rows use LeftCm and TopCm. Headers are always placed
@@ -583,7 +580,6 @@ namespace PowerUpKit_VSTO.Controller
                     {
                         currentValueX = currentValueX - this.ColumnsHorizontalMargin;
                     }
-                    DateTime temp3;
                     for (int i = 1; i < Count; i++)
                     {
                         if (i == 1 && this.FirstRemainderCount <= 0)
@@ -608,7 +604,6 @@ namespace PowerUpKit_VSTO.Controller
                         heder.TextFrame.TextRange.Font.Color.RGB = Color.FromArgb(0, 0, 0).ToArgb();
                         heder.TextFrame2.WordWrap = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-                        temp3 = this.FirstTermEnd.AddMonths(i);
                         // Each full month is labelled from the 1st to the date returned by
                         // UtilCalculator.CalucEndOfMonth for FirstTermEnd + i months.
                         heder.TextFrame2.TextRange.Text = this.FirstTermEnd.AddMonths(i).ToString("yyyy") + Environment.NewLine

@@ -294,7 +294,7 @@ namespace PowerUpKit_VSTO.Pains
         /// </summary>
         public void ChangeEnable(Presentation pre, Microsoft.Office.Interop.PowerPoint.Selection sel)
         {
-            if (((!(pre == null))))
+            if (pre != null)
             {
                 // Reading ReadOnly goes through COM and can throw, for example while a
                 // presentation is closing. In that case the refresh is skipped just as it is for a
@@ -505,8 +505,8 @@ namespace PowerUpKit_VSTO.Pains
                 // Each controller gets a chance to release its COM references while the pane is
                 // being disposed. Every step has its own try so that one failure does not skip the
                 // rest.
-                try { (actionController as IComReleasable)?.ReleaseComRefs(); } catch { }
-                try { (enableController as IComReleasable)?.ReleaseComRefs(); } catch { }
+                try { actionController?.ReleaseComRefs(); } catch { }
+                try { enableController?.ReleaseComRefs(); } catch { }
                 // Disposes the designer container, which holds the tooltip.
                 try { components?.Dispose(); } catch { }  // UserControl〜Containerの破棄
                 // Clearing the fields drops this pane's last references to the controllers.

@@ -1,5 +1,3 @@
-using Microsoft.Office.Interop.PowerPoint;
-
 namespace PowerUpKit_VSTO.TextController
 {
     /// <summary>
