@@ -328,8 +328,8 @@ namespace PowerUpKit_VSTO
                         {
                             ganntChartController.FirstTermEnd = ganntChartController.EndDatetime;
                         }
-                        ganntChartController.FirstRemainderDyas = (ganntChartController.FirstTermEnd - ganntChartController.StartDatetime).TotalDays;
-                        ganntChartController.FirstRemainderCount = (float)Math.Round(ganntChartController.FirstRemainderDyas / 365, 1);
+                        ganntChartController.FirstRemainderDays = (ganntChartController.FirstTermEnd - ganntChartController.StartDatetime).TotalDays;
+                        ganntChartController.FirstRemainderCount = (float)Math.Round(ganntChartController.FirstRemainderDays / 365, 1);
 
                         // Counts the calendar years between the start year and the end year,
                         // excluding both. For example, 2024/5/10 to 2026/5/10 gives 1, because
@@ -365,15 +365,15 @@ namespace PowerUpKit_VSTO
                         {
                             ganntChartController.FirstTermEnd = ganntChartController.EndDatetime;
                         }
-                        ganntChartController.FirstRemainderDyas = (ganntChartController.FirstTermEnd - ganntChartController.StartDatetime).TotalDays;
+                        ganntChartController.FirstRemainderDays = (ganntChartController.FirstTermEnd - ganntChartController.StartDatetime).TotalDays;
                         // 182.625 is 365.25 / 2, so the remainder is expressed as a fraction of a
                         // half year.
-                        ganntChartController.FirstRemainderCount = (float)Math.Round(ganntChartController.FirstRemainderDyas / 182.625, 1);
+                        ganntChartController.FirstRemainderCount = (float)Math.Round(ganntChartController.FirstRemainderDays / 182.625, 1);
 
                         // Unlike the Year case, this counts steps from the first term end rather
                         // than from the start date. The loop stops at the first six-month step
                         // whose month end is not before EndDatetime.
-                        while (UtilCalculator.CalucEndOfMonth(ganntChartController.FirstTermEnd.AddMonths(6 * ganntChartController.Count)) < ganntChartController.EndDatetime)
+                        while (UtilCalculator.CalcEndOfMonth(ganntChartController.FirstTermEnd.AddMonths(6 * ganntChartController.Count)) < ganntChartController.EndDatetime)
                         {
                             ganntChartController.Count++;
                         }
@@ -420,12 +420,12 @@ namespace PowerUpKit_VSTO
                         {
                             ganntChartController.FirstTermEnd = ganntChartController.EndDatetime;
                         }
-                        ganntChartController.FirstRemainderDyas = (ganntChartController.FirstTermEnd - ganntChartController.StartDatetime).TotalDays;
+                        ganntChartController.FirstRemainderDays = (ganntChartController.FirstTermEnd - ganntChartController.StartDatetime).TotalDays;
                         // 91.25 is 365 / 4, so the remainder is expressed as a fraction of a
                         // quarter.
-                        ganntChartController.FirstRemainderCount = (float)Math.Round(ganntChartController.FirstRemainderDyas / 91.25, 1);
+                        ganntChartController.FirstRemainderCount = (float)Math.Round(ganntChartController.FirstRemainderDays / 91.25, 1);
 
-                        while (UtilCalculator.CalucEndOfMonth(ganntChartController.FirstTermEnd.AddMonths(3 * ganntChartController.Count)) < ganntChartController.EndDatetime)
+                        while (UtilCalculator.CalcEndOfMonth(ganntChartController.FirstTermEnd.AddMonths(3 * ganntChartController.Count)) < ganntChartController.EndDatetime)
                         {
                             ganntChartController.Count++;
                         }
@@ -456,17 +456,17 @@ namespace PowerUpKit_VSTO
                         ganntChartController.DateTextFormat = GanttChartPane.dateFormat;
                         break;
                     case "Month":
-                        ganntChartController.FirstTermEnd = UtilCalculator.CalucEndOfMonth(ganntChartController.StartDatetime);
+                        ganntChartController.FirstTermEnd = UtilCalculator.CalcEndOfMonth(ganntChartController.StartDatetime);
                         if (ganntChartController.EndDatetime < ganntChartController.FirstTermEnd)
                         {
                             ganntChartController.FirstTermEnd = ganntChartController.EndDatetime;
                         }
-                        ganntChartController.FirstRemainderDyas = (ganntChartController.FirstTermEnd - ganntChartController.StartDatetime).TotalDays;
+                        ganntChartController.FirstRemainderDays = (ganntChartController.FirstTermEnd - ganntChartController.StartDatetime).TotalDays;
                         // The fraction of a month uses a flat 30 days. For example, a start of
                         // 2024/5/10 with a month end of 2024/5/31 gives 21 days and 0.7.
-                        ganntChartController.FirstRemainderCount = (float)Math.Round(ganntChartController.FirstRemainderDyas / 30, 1);
+                        ganntChartController.FirstRemainderCount = (float)Math.Round(ganntChartController.FirstRemainderDays / 30, 1);
 
-                        while (UtilCalculator.CalucEndOfMonth(ganntChartController.FirstTermEnd.AddMonths(ganntChartController.Count)) < ganntChartController.EndDatetime)
+                        while (UtilCalculator.CalcEndOfMonth(ganntChartController.FirstTermEnd.AddMonths(ganntChartController.Count)) < ganntChartController.EndDatetime)
                         {
                             ganntChartController.Count++;
                         }

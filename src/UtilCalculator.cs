@@ -10,7 +10,7 @@ namespace PowerUpKit_VSTO
     /// </summary>
     class UtilCalculator
     {
-        public static float CastCmToPixcel(float cm)
+        public static float CastCmToPoint(float cm)
         {
             return cm / 2.54f * 72f;
         }
@@ -35,7 +35,7 @@ namespace PowerUpKit_VSTO
             return wrapperSizePosition;
         }
 
-        public static DateTime CalucEndOfMonth(DateTime date)
+        public static DateTime CalcEndOfMonth(DateTime date)
         {
             return new DateTime(date.Year, date.Month, DateTime.DaysInMonth(date.Year, date.Month));
         }

@@ -240,7 +240,7 @@ namespace PowerUpKit_VSTO.Controller
         /// 上下中央に再配置
         /// </summary>
         /// <param name="MiddleNumericValue"></param>
-        public void MiddleNumericUpDownChangedAction(decimal MiddleNumericValue, bool isUseInche)
+        public void MiddleNumericUpDownChangedAction(decimal MiddleNumericValue, bool isUseInch)
         {
             Microsoft.Office.Interop.PowerPoint.ShapeRange shRange;
 
@@ -253,7 +253,7 @@ namespace PowerUpKit_VSTO.Controller
                 shRange[i].Top = 0;
                 // The value, in cm or inches, is converted to points before the half-height is
                 // subtracted.
-                shRange[i].IncrementTop(CastUnitToPoint(MiddleNumericValue, isUseInche) - shRange[i].Height / 2);
+                shRange[i].IncrementTop(CastUnitToPoint(MiddleNumericValue, isUseInch) - shRange[i].Height / 2);
             }
         }
 
@@ -261,7 +261,7 @@ namespace PowerUpKit_VSTO.Controller
         /// 中央に再配置
         /// </summary>
         /// <param name="CenterNumericValue"></param>
-        public void CenterNumericUpDownChangedAction(decimal CenterNumericValue, bool isUseInche)
+        public void CenterNumericUpDownChangedAction(decimal CenterNumericValue, bool isUseInch)
         {
             Microsoft.Office.Interop.PowerPoint.ShapeRange shRange;
 
@@ -272,7 +272,7 @@ namespace PowerUpKit_VSTO.Controller
             {
                 shRange[i].Left = 0;
                 // Centres each shape horizontally on the converted value: Left = target - Width/2.
-                shRange[i].IncrementLeft(CastUnitToPoint(CenterNumericValue, isUseInche) - shRange[i].Width / 2);
+                shRange[i].IncrementLeft(CastUnitToPoint(CenterNumericValue, isUseInch) - shRange[i].Width / 2);
             }
         }
 
@@ -280,7 +280,7 @@ namespace PowerUpKit_VSTO.Controller
         /// 左側に再配置
         /// </summary>
         /// <param name="LeftNumericValue"></param>
-        public void LeftNumericUpDownChangedAction(decimal LeftNumericValue, bool isUseInche)
+        public void LeftNumericUpDownChangedAction(decimal LeftNumericValue, bool isUseInch)
         {
             Microsoft.Office.Interop.PowerPoint.ShapeRange shRange;
             WrapperSizePosition shPosition;
@@ -295,7 +295,7 @@ namespace PowerUpKit_VSTO.Controller
                 shRange[i].Left = 0;
                 // Adding half the visual width moves the visible left edge onto the target. This
                 // differs from Width when the shape is rotated.
-                shRange[i].IncrementLeft(CastUnitToPoint(LeftNumericValue, isUseInche) - shRange[i].Width / 2 + shPosition.VisualWidth / 2);
+                shRange[i].IncrementLeft(CastUnitToPoint(LeftNumericValue, isUseInch) - shRange[i].Width / 2 + shPosition.VisualWidth / 2);
             }
         }
 
@@ -303,7 +303,7 @@ namespace PowerUpKit_VSTO.Controller
         /// 右側に再配置
         /// </summary>
         /// <param name="RightNumericValue"></param>
-        public void RightNumericUpDownChangedAction(decimal RightNumericValue, bool isUseInche)
+        public void RightNumericUpDownChangedAction(decimal RightNumericValue, bool isUseInch)
         {
             Microsoft.Office.Interop.PowerPoint.ShapeRange shRange;
             WrapperSizePosition shPosition;
@@ -317,7 +317,7 @@ namespace PowerUpKit_VSTO.Controller
                 shPosition = UtilCalculator.GetVisualSizePosition(shRange[i]);
                 shRange[i].Left = 0;
                 // Subtracting half the visual width puts the visible right edge on the target.
-                shRange[i].IncrementLeft(CastUnitToPoint(RightNumericValue, isUseInche) - shPosition.VisualWidth / 2 - shRange[i].Width / 2);
+                shRange[i].IncrementLeft(CastUnitToPoint(RightNumericValue, isUseInch) - shPosition.VisualWidth / 2 - shRange[i].Width / 2);
             }
         }
 
@@ -325,7 +325,7 @@ namespace PowerUpKit_VSTO.Controller
         /// 頂点に再配置
         /// </summary>
         /// <param name="TopNumericValue"></param>
-        public void TopNumericUpDownChangedAction(decimal TopNumericValue, bool isUseInche)
+        public void TopNumericUpDownChangedAction(decimal TopNumericValue, bool isUseInch)
         {
             Microsoft.Office.Interop.PowerPoint.ShapeRange shRange;
             WrapperSizePosition shPosition;
@@ -340,7 +340,7 @@ namespace PowerUpKit_VSTO.Controller
                 shRange[i].Top = 0;
                 // Puts the visible top edge on the target, using the visual height in the same way
                 // as the left edge.
-                shRange[i].IncrementTop(CastUnitToPoint(TopNumericValue, isUseInche) - shRange[i].Height / 2 + shPosition.VisualHeight / 2);
+                shRange[i].IncrementTop(CastUnitToPoint(TopNumericValue, isUseInch) - shRange[i].Height / 2 + shPosition.VisualHeight / 2);
             }
         }
 
@@ -348,7 +348,7 @@ namespace PowerUpKit_VSTO.Controller
         /// 底辺に再配置
         /// </summary>
         /// <param name="BottomNumericValue"></param>
-        public void BottomNumericUpDownChangedAction(decimal BottomNumericValue, bool isUseInche)
+        public void BottomNumericUpDownChangedAction(decimal BottomNumericValue, bool isUseInch)
         {
             Microsoft.Office.Interop.PowerPoint.ShapeRange shRange;
             WrapperSizePosition shPosition;
@@ -362,7 +362,7 @@ namespace PowerUpKit_VSTO.Controller
                 shPosition = UtilCalculator.GetVisualSizePosition(shRange[i]);
                 shRange[i].Top = 0;
                 // Puts the visible bottom edge on the target.
-                shRange[i].IncrementTop(CastUnitToPoint(BottomNumericValue, isUseInche) - shPosition.VisualHeight / 2 - shRange[i].Height / 2);
+                shRange[i].IncrementTop(CastUnitToPoint(BottomNumericValue, isUseInch) - shPosition.VisualHeight / 2 - shRange[i].Height / 2);
             }
         }
 
@@ -370,7 +370,7 @@ namespace PowerUpKit_VSTO.Controller
         /// 幅を変更
         /// </summary>
         /// <param name="WidthNumberValue"></param>
-        public void WidthNumericUpDownChangedAction(decimal WidthNumberValue, bool isUseInche)
+        public void WidthNumericUpDownChangedAction(decimal WidthNumberValue, bool isUseInch)
         {
             Microsoft.Office.Interop.PowerPoint.ShapeRange shRange;
 
@@ -382,7 +382,7 @@ namespace PowerUpKit_VSTO.Controller
             {
                 // Every selected shape gets the same width, converted to points. Position is not
                 // corrected.
-                shRange[i].Width = CastUnitToPoint(WidthNumberValue, isUseInche);
+                shRange[i].Width = CastUnitToPoint(WidthNumberValue, isUseInch);
             }
         }
 
@@ -390,7 +390,7 @@ namespace PowerUpKit_VSTO.Controller
         /// 高さを変更
         /// </summary>
         /// <param name="HeightNumberValue"></param>
-        public void HeightNumericUpDownChangedAction(decimal HeightNumberValue, bool isUseInche)
+        public void HeightNumericUpDownChangedAction(decimal HeightNumberValue, bool isUseInch)
         {
             Microsoft.Office.Interop.PowerPoint.ShapeRange shRange;
 
@@ -400,7 +400,7 @@ namespace PowerUpKit_VSTO.Controller
             shRange = sel.ShapeRange;
             for (int i = 1; i <= shRange.Count; i++)
             {
-                shRange[i].Height = CastUnitToPoint(HeightNumberValue, isUseInche);
+                shRange[i].Height = CastUnitToPoint(HeightNumberValue, isUseInch);
             }
         }
 
@@ -434,7 +434,7 @@ namespace PowerUpKit_VSTO.Controller
         /// (1-based). A target with fewer adjustments throws part way through, and the shapes
         /// already changed stay changed.
         /// </summary>
-        public void SameAdjustomentsAction(Microsoft.Office.Interop.PowerPoint.Selection Sel)
+        public void SameAdjustmentsAction(Microsoft.Office.Interop.PowerPoint.Selection Sel)
         {
             try
             {
@@ -740,9 +740,9 @@ namespace PowerUpKit_VSTO.Controller
         /// <summary>
         /// A box value in inches (72 points an inch) or in centimetres, in points.
         /// </summary>
-        private static float CastUnitToPoint(decimal value, bool isUseInche)
+        private static float CastUnitToPoint(decimal value, bool isUseInch)
         {
-            return isUseInche ? (float)value * 72f : UtilCalculator.CastCmToPixcel((float)value);
+            return isUseInch ? (float)value * 72f : UtilCalculator.CastCmToPoint((float)value);
         }
 
         public void ReleaseComRefs()
@@ -771,7 +771,7 @@ namespace PowerUpKit_VSTO.Controller
             this.activePresentation = pre;
         }
 
-        public Microsoft.Office.Interop.PowerPoint.Presentation getActivePresenation()
+        public Microsoft.Office.Interop.PowerPoint.Presentation getActivePresentation()
         {
             return this.activePresentation;
         }

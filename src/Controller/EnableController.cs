@@ -31,11 +31,11 @@ namespace PowerUpKit_VSTO.Controller
         }
 
         /// <summary>
-        /// Points in inches (72 points an inch) when isUseInche is set, in centimetres otherwise.
+        /// Points in inches (72 points an inch) when isUseInch is set, in centimetres otherwise.
         /// </summary>
-        private static float CastPointToUnit(float point, bool isUseInche)
+        private static float CastPointToUnit(float point, bool isUseInch)
         {
-            return isUseInche ? point / 72f : UtilCalculator.CastPointToCm(point);
+            return isUseInch ? point / 72f : UtilCalculator.CastPointToCm(point);
         }
 
         public void GetAlignMiddleButtonEnable(Button button)
@@ -391,7 +391,7 @@ namespace PowerUpKit_VSTO.Controller
             NumericUpDown widthTextNumericUpDown, 
             NumericUpDown heightTextNumericUpDown,
             Selection selection,
-            bool isUseInche)
+            bool isUseInch)
         {
             try
             {
@@ -420,44 +420,44 @@ namespace PowerUpKit_VSTO.Controller
                     middleTextNumericUpDown.Value =
                     Convert.ToDecimal(
                         Math.Round(
-                            (double)CastPointToUnit((wrapperSizePosition.VisualTop + (wrapperSizePosition.VisualHeight / 2)), isUseInche), 3));
+                            (double)CastPointToUnit((wrapperSizePosition.VisualTop + (wrapperSizePosition.VisualHeight / 2)), isUseInch), 3));
                     // The horizontal centre is the visual left plus half the visual width. For
                     // example, a left of 40 and a width of 200 give 140 points before conversion.
                     centerTextNumericUpDown.Value =
                     Convert.ToDecimal(
                         Math.Round(
-                            (double)CastPointToUnit((wrapperSizePosition.VisualLeft + (wrapperSizePosition.VisualWidth / 2)), isUseInche), 3));
+                            (double)CastPointToUnit((wrapperSizePosition.VisualLeft + (wrapperSizePosition.VisualWidth / 2)), isUseInch), 3));
                     leftTextNumericUpDown.Value =
                     Convert.ToDecimal(
                         Math.Round(
-                            (double)CastPointToUnit(wrapperSizePosition.VisualLeft, isUseInche), 3));
+                            (double)CastPointToUnit(wrapperSizePosition.VisualLeft, isUseInch), 3));
                     // The right edge is the visual left plus the visual width.
                     rightTextNumericUpDown.Value =
                     Convert.ToDecimal(
                         Math.Round(
-                            (double)CastPointToUnit(wrapperSizePosition.VisualLeft + wrapperSizePosition.VisualWidth, isUseInche), 3));
+                            (double)CastPointToUnit(wrapperSizePosition.VisualLeft + wrapperSizePosition.VisualWidth, isUseInch), 3));
                     topTextNumericUpDown.Value =
                     Convert.ToDecimal(
                         Math.Round(
-                            (double)CastPointToUnit(wrapperSizePosition.VisualTop, isUseInche), 3));
+                            (double)CastPointToUnit(wrapperSizePosition.VisualTop, isUseInch), 3));
                     // The bottom edge is the visual top plus the visual height.
                     bottomTextNumericUpDown.Value =
                     Convert.ToDecimal(
                         Math.Round(
-                            (double)CastPointToUnit(wrapperSizePosition.VisualTop + wrapperSizePosition.VisualHeight, isUseInche), 3));
+                            (double)CastPointToUnit(wrapperSizePosition.VisualTop + wrapperSizePosition.VisualHeight, isUseInch), 3));
                     // Width and height are read from the shape itself rather than from the visual
                     // bounds used above.
                     widthTextNumericUpDown.Value =
                     Convert.ToDecimal(
                         Math.Round(
-                            (double)CastPointToUnit(shape.Width, isUseInche), 3));
+                            (double)CastPointToUnit(shape.Width, isUseInch), 3));
                     // Setting NumericUpDown.Value outside the control's Minimum and Maximum throws
                     // ArgumentOutOfRangeException. That lands in the catch below and disables all
                     // eight boxes.
                     heightTextNumericUpDown.Value =
                     Math.Round(
                         Convert.ToDecimal(
-                        CastPointToUnit(shape.Height, isUseInche)), 3);
+                        CastPointToUnit(shape.Height, isUseInch)), 3);
                 }
             }
             catch

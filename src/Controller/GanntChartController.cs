@@ -39,7 +39,7 @@ namespace PowerUpKit_VSTO.Controller
         //取得した期間情報の配列
         public double ColumnsCount = 0;
         public int Count = 0;
-        public double FirstRemainderDyas = 0;
+        public double FirstRemainderDays = 0;
         public double SecondRemainderDays = 0;
         public float FirstRemainderCount = 0;
         public float SecondRemainderCount = 0;
@@ -141,7 +141,7 @@ namespace PowerUpKit_VSTO.Controller
                     tasks.Add(task);
                 }
                 this.GanntCahrtTasks = tasks;
-                this.sumHeight = UtilCalculator.CastCmToPixcel((this.HeaderHeightCm + this.VerticalSpanCm) * tasks.Count);
+                this.sumHeight = UtilCalculator.CastCmToPoint((this.HeaderHeightCm + this.VerticalSpanCm) * tasks.Count);
             }
             catch (Exception ex)
             {
@@ -189,9 +189,9 @@ namespace PowerUpKit_VSTO.Controller
 
             // Only the X start and the task rows use LeftCm and TopCm. Headers are always placed
             // at top 0, and dividers start at currentValueY, which stays 0.
-            baseValueX = UtilCalculator.CastCmToPixcel(this.LeftCm);
+            baseValueX = UtilCalculator.CastCmToPoint(this.LeftCm);
             currentValueX = baseValueX;
-            baseValueY = UtilCalculator.CastCmToPixcel(this.TopCm);
+            baseValueY = UtilCalculator.CastCmToPoint(this.TopCm);
 
 
 
@@ -199,14 +199,14 @@ namespace PowerUpKit_VSTO.Controller
 
             //表のサイズを設定する
 
-            this.ColumnsVerticalMargin = UtilCalculator.CastCmToPixcel(this.VerticalSpanCm);
-            this.ColumnsHorizontalMargin = UtilCalculator.CastCmToPixcel(this.HorizontalSpanCm);
-            this.OneColumnWidth = UtilCalculator.CastCmToPixcel(this.HeaderWidthCm);
-            this.OneColumnHeight = UtilCalculator.CastCmToPixcel(this.HeaderHeightCm);
+            this.ColumnsVerticalMargin = UtilCalculator.CastCmToPoint(this.VerticalSpanCm);
+            this.ColumnsHorizontalMargin = UtilCalculator.CastCmToPoint(this.HorizontalSpanCm);
+            this.OneColumnWidth = UtilCalculator.CastCmToPoint(this.HeaderWidthCm);
+            this.OneColumnHeight = UtilCalculator.CastCmToPoint(this.HeaderHeightCm);
             //表を出力
             Slide slide = this.activeSelection.SlideRange[1];
             Shape shape;
-            Shape heder;
+            Shape header;
 
             // Each unit follows the same pattern: an optional partial first column
             // (FirstRemainderCount), then the full columns, then an optional partial last column
@@ -233,16 +233,16 @@ namespace PowerUpKit_VSTO.Controller
                         shape.Line.ForeColor.RGB = Color.FromArgb(127, 127, 127).ToArgb();
 
                         //最初に期間の一週目を挿入する
-                        heder = slide.Shapes.AddShape(Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, currentValueX, 0f, OneColumnWidth * this.FirstRemainderCount, OneColumnHeight);
-                        heder.Fill.ForeColor.RGB = Color.FromArgb(255, 255, 255).ToArgb();
-                        heder.Line.ForeColor.RGB = Color.FromArgb(0, 0, 0).ToArgb();
-                        heder.TextFrame.TextRange.Font.Color.RGB = Color.FromArgb(0, 0, 0).ToArgb();
-                        heder.TextFrame2.TextRange.Font.Size = HeaderFontSize;
-                        heder.TextFrame2.WordWrap = Microsoft.Office.Core.MsoTriState.msoFalse;
+                        header = slide.Shapes.AddShape(Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, currentValueX, 0f, OneColumnWidth * this.FirstRemainderCount, OneColumnHeight);
+                        header.Fill.ForeColor.RGB = Color.FromArgb(255, 255, 255).ToArgb();
+                        header.Line.ForeColor.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        header.TextFrame.TextRange.Font.Color.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        header.TextFrame2.TextRange.Font.Size = HeaderFontSize;
+                        header.TextFrame2.WordWrap = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-                        heder.TextFrame2.TextRange.Text = StartDatetime.ToString("yyyy") + Environment.NewLine + StartDatetime.ToString("M/d") + " - " + this.FirstTermEnd.ToString("M/d");
-                        yearColumns.Add(Tuple.Create(StartDatetime, this.FirstTermEnd, heder));
-                        currentValueX = currentValueX + heder.Width;
+                        header.TextFrame2.TextRange.Text = StartDatetime.ToString("yyyy") + Environment.NewLine + StartDatetime.ToString("M/d") + " - " + this.FirstTermEnd.ToString("M/d");
+                        yearColumns.Add(Tuple.Create(StartDatetime, this.FirstTermEnd, header));
+                        currentValueX = currentValueX + header.Width;
 
                     }
                     else
@@ -276,19 +276,19 @@ namespace PowerUpKit_VSTO.Controller
                             shape.Line.ForeColor.RGB = Color.FromArgb(127, 127, 127).ToArgb();
                         }
                         //ヘッダーのスタイル
-                        heder = slide.Shapes.AddShape(Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, currentValueX + ColumnsHorizontalMargin, 0f, OneColumnWidth, OneColumnHeight);
-                        heder.Fill.ForeColor.RGB = Color.FromArgb(255, 255, 255).ToArgb();
-                        heder.Line.ForeColor.RGB = Color.FromArgb(0, 0, 0).ToArgb();
-                        heder.TextFrame.TextRange.Font.Color.RGB = Color.FromArgb(0, 0, 0).ToArgb();
-                        heder.TextFrame2.WordWrap = Microsoft.Office.Core.MsoTriState.msoFalse;
-                        heder.TextFrame2.TextRange.Font.Size = HeaderFontSize;
-                        heder.TextFrame2.TextRange.Text = this.StartDatetime.AddYears(i).ToString("yyyy") + Environment.NewLine
+                        header = slide.Shapes.AddShape(Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, currentValueX + ColumnsHorizontalMargin, 0f, OneColumnWidth, OneColumnHeight);
+                        header.Fill.ForeColor.RGB = Color.FromArgb(255, 255, 255).ToArgb();
+                        header.Line.ForeColor.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        header.TextFrame.TextRange.Font.Color.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        header.TextFrame2.WordWrap = Microsoft.Office.Core.MsoTriState.msoFalse;
+                        header.TextFrame2.TextRange.Font.Size = HeaderFontSize;
+                        header.TextFrame2.TextRange.Text = this.StartDatetime.AddYears(i).ToString("yyyy") + Environment.NewLine
                             + "1/1" + " - " + 12 + "/" + "31";
-                        yearColumns.Add(Tuple.Create(this.FirstTermEnd.AddYears(i - 1).AddDays(1), this.FirstTermEnd.AddYears(i), heder));
+                        yearColumns.Add(Tuple.Create(this.FirstTermEnd.AddYears(i - 1).AddDays(1), this.FirstTermEnd.AddYears(i), header));
 
                         // The next column is placed from this header's actual right edge, as
                         // PowerPoint reports it.
-                        currentValueX = heder.Left + heder.Width;
+                        currentValueX = header.Left + header.Width;
                     }
                     if (this.SecondRemainderCount > 0)
                     {
@@ -297,17 +297,17 @@ namespace PowerUpKit_VSTO.Controller
                         shape.Line.Weight = this.LineWeight;
                         shape.Line.ForeColor.RGB = Color.FromArgb(127, 127, 127).ToArgb();
 
-                        heder = slide.Shapes.AddShape(Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, currentValueX + ColumnsHorizontalMargin, 0f, OneColumnWidth * this.SecondRemainderCount, OneColumnHeight);
-                        heder.Fill.ForeColor.RGB = Color.FromArgb(255, 255, 255).ToArgb();
-                        heder.Line.ForeColor.RGB = Color.FromArgb(0, 0, 0).ToArgb();
-                        heder.TextFrame.TextRange.Font.Color.RGB = Color.FromArgb(0, 0, 0).ToArgb();
-                        heder.TextFrame2.WordWrap = Microsoft.Office.Core.MsoTriState.msoFalse;
-                        heder.TextFrame2.TextRange.Font.Size = HeaderFontSize;
+                        header = slide.Shapes.AddShape(Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, currentValueX + ColumnsHorizontalMargin, 0f, OneColumnWidth * this.SecondRemainderCount, OneColumnHeight);
+                        header.Fill.ForeColor.RGB = Color.FromArgb(255, 255, 255).ToArgb();
+                        header.Line.ForeColor.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        header.TextFrame.TextRange.Font.Color.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        header.TextFrame2.WordWrap = Microsoft.Office.Core.MsoTriState.msoFalse;
+                        header.TextFrame2.TextRange.Font.Size = HeaderFontSize;
                         // The year comes from the day after FirstTermEnd moved forward by Count
                         // years. The span runs from 1/1 to the end date.
-                        heder.TextFrame2.TextRange.Text = this.FirstTermEnd.AddYears(Count).AddDays(1).ToString("yyyy") + Environment.NewLine + "1/1" + " - " + this.EndDatetime.ToString("M/d");
-                        yearColumns.Add(Tuple.Create(this.FirstTermEnd.AddYears(Count).AddDays(1), this.EndDatetime, heder));
-                        currentValueX = heder.Left + heder.Width;
+                        header.TextFrame2.TextRange.Text = this.FirstTermEnd.AddYears(Count).AddDays(1).ToString("yyyy") + Environment.NewLine + "1/1" + " - " + this.EndDatetime.ToString("M/d");
+                        yearColumns.Add(Tuple.Create(this.FirstTermEnd.AddYears(Count).AddDays(1), this.EndDatetime, header));
+                        currentValueX = header.Left + header.Width;
 
                     }
 
@@ -361,15 +361,15 @@ namespace PowerUpKit_VSTO.Controller
                     if (this.FirstRemainderCount > 0)
                     {
                         //最初に期間の一週目を挿入する
-                        heder = slide.Shapes.AddShape(Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, currentValueX, 0f, OneColumnWidth * this.FirstRemainderCount, OneColumnHeight);
-                        heder.Fill.ForeColor.RGB = Color.FromArgb(255, 255, 255).ToArgb();
-                        heder.Line.ForeColor.RGB = Color.FromArgb(0, 0, 0).ToArgb();
-                        heder.TextFrame.TextRange.Font.Color.RGB = Color.FromArgb(0, 0, 0).ToArgb();
-                        heder.TextFrame2.TextRange.Font.Size = HeaderFontSize;
-                        heder.TextFrame2.WordWrap = Microsoft.Office.Core.MsoTriState.msoFalse;
+                        header = slide.Shapes.AddShape(Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, currentValueX, 0f, OneColumnWidth * this.FirstRemainderCount, OneColumnHeight);
+                        header.Fill.ForeColor.RGB = Color.FromArgb(255, 255, 255).ToArgb();
+                        header.Line.ForeColor.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        header.TextFrame.TextRange.Font.Color.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        header.TextFrame2.TextRange.Font.Size = HeaderFontSize;
+                        header.TextFrame2.WordWrap = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-                        heder.TextFrame2.TextRange.Text = StartDatetime.ToString("yyyy") + Environment.NewLine + StartDatetime.ToString("M/d") + " - " + this.FirstTermEnd.ToString("M/d");
-                        currentValueX = currentValueX + heder.Width;
+                        header.TextFrame2.TextRange.Text = StartDatetime.ToString("yyyy") + Environment.NewLine + StartDatetime.ToString("M/d") + " - " + this.FirstTermEnd.ToString("M/d");
+                        currentValueX = currentValueX + header.Width;
 
                     }
                     else
@@ -380,50 +380,50 @@ namespace PowerUpKit_VSTO.Controller
                     // Runs Count - 1 times, unlike Year, which runs Count times.
                     for (int i = 1; i < Count; i++)
                     {
-                        heder = slide.Shapes.AddShape(Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, currentValueX + ColumnsHorizontalMargin, 0f, OneColumnWidth, OneColumnHeight);
-                        heder.Fill.ForeColor.RGB = Color.FromArgb(255, 255, 255).ToArgb();
-                        heder.Line.ForeColor.RGB = Color.FromArgb(0, 0, 0).ToArgb();
-                        heder.TextFrame2.TextRange.Font.Size = HeaderFontSize;
-                        heder.TextFrame.TextRange.Font.Color.RGB = Color.FromArgb(0, 0, 0).ToArgb();
-                        heder.TextFrame2.WordWrap = Microsoft.Office.Core.MsoTriState.msoFalse;
+                        header = slide.Shapes.AddShape(Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, currentValueX + ColumnsHorizontalMargin, 0f, OneColumnWidth, OneColumnHeight);
+                        header.Fill.ForeColor.RGB = Color.FromArgb(255, 255, 255).ToArgb();
+                        header.Line.ForeColor.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        header.TextFrame2.TextRange.Font.Size = HeaderFontSize;
+                        header.TextFrame.TextRange.Font.Color.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        header.TextFrame2.WordWrap = Microsoft.Office.Core.MsoTriState.msoFalse;
                         // The half is chosen by the month of FirstTermEnd + 6i months: July or
                         // later gives the second half, otherwise the first.
                         temp = this.FirstTermEnd.AddMonths(i * 6);
                         if ((temp).Month >= 7)
                         {
-                            heder.TextFrame2.TextRange.Text = this.FirstTermEnd.AddMonths(i * 6).ToString("yyyy") + Environment.NewLine
+                            header.TextFrame2.TextRange.Text = this.FirstTermEnd.AddMonths(i * 6).ToString("yyyy") + Environment.NewLine
                            + "7/1" + " - " + "12" + "/" + "31";
                         }
                         else
                         {
-                            heder.TextFrame2.TextRange.Text = this.FirstTermEnd.AddMonths(i * 6).ToString("yyyy") + Environment.NewLine
+                            header.TextFrame2.TextRange.Text = this.FirstTermEnd.AddMonths(i * 6).ToString("yyyy") + Environment.NewLine
                             + "1/1" + " - " + "6" + "/" + "30";
                         }
 
 
-                        currentValueX = heder.Left + heder.Width;
+                        currentValueX = header.Left + header.Width;
                     }
                     // The remainder is the half after the last column drawn: temp holds that
                     // column's end, FirstTermEnd when no full column was drawn.
                     if (this.SecondRemainderCount > 0)
                     {
-                        heder = slide.Shapes.AddShape(Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, currentValueX + ColumnsHorizontalMargin, 0f, OneColumnWidth * this.SecondRemainderCount, OneColumnHeight);
-                        heder.Fill.ForeColor.RGB = Color.FromArgb(255, 255, 255).ToArgb();
-                        heder.Line.ForeColor.RGB = Color.FromArgb(0, 0, 0).ToArgb();
-                        heder.TextFrame2.TextRange.Font.Size = HeaderFontSize;
-                        heder.TextFrame.TextRange.Font.Color.RGB = Color.FromArgb(0, 0, 0).ToArgb();
-                        heder.TextFrame2.WordWrap = Microsoft.Office.Core.MsoTriState.msoFalse;
+                        header = slide.Shapes.AddShape(Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, currentValueX + ColumnsHorizontalMargin, 0f, OneColumnWidth * this.SecondRemainderCount, OneColumnHeight);
+                        header.Fill.ForeColor.RGB = Color.FromArgb(255, 255, 255).ToArgb();
+                        header.Line.ForeColor.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        header.TextFrame2.TextRange.Font.Size = HeaderFontSize;
+                        header.TextFrame.TextRange.Font.Color.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        header.TextFrame2.WordWrap = Microsoft.Office.Core.MsoTriState.msoFalse;
                         if (temp.Month >= 7)
                         {
-                            heder.TextFrame2.TextRange.Text = this.EndDatetime.ToString("yyyy") + Environment.NewLine
+                            header.TextFrame2.TextRange.Text = this.EndDatetime.ToString("yyyy") + Environment.NewLine
                              + "1/1" + " - " + this.EndDatetime.ToString("M/d");
                         }
                         else
                         {
-                            heder.TextFrame2.TextRange.Text = this.EndDatetime.ToString("yyyy") + Environment.NewLine
+                            header.TextFrame2.TextRange.Text = this.EndDatetime.ToString("yyyy") + Environment.NewLine
                              + "7/1" + " - " + this.EndDatetime.ToString("M/d");
                         }
-                        currentValueX = heder.Left + heder.Width;
+                        currentValueX = header.Left + header.Width;
                     }
                     //最終ラインの挿入
                     shape = slide.Shapes.AddLine(currentValueX, currentValueY + OneColumnHeight, currentValueX, currentValueY + OneColumnHeight + sumHeight);
@@ -443,15 +443,15 @@ namespace PowerUpKit_VSTO.Controller
                         shape.Line.ForeColor.RGB = Color.FromArgb(127, 127, 127).ToArgb();
 
                         //最初に期間の一週目を挿入する
-                        heder = slide.Shapes.AddShape(Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, currentValueX, 0f, OneColumnWidth * this.FirstRemainderCount, OneColumnHeight);
-                        heder.Fill.ForeColor.RGB = Color.FromArgb(255, 255, 255).ToArgb();
-                        heder.Line.ForeColor.RGB = Color.FromArgb(0, 0, 0).ToArgb();
-                        heder.TextFrame2.TextRange.Font.Size = HeaderFontSize;
-                        heder.TextFrame.TextRange.Font.Color.RGB = Color.FromArgb(0, 0, 0).ToArgb();
-                        heder.TextFrame2.WordWrap = Microsoft.Office.Core.MsoTriState.msoFalse;
+                        header = slide.Shapes.AddShape(Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, currentValueX, 0f, OneColumnWidth * this.FirstRemainderCount, OneColumnHeight);
+                        header.Fill.ForeColor.RGB = Color.FromArgb(255, 255, 255).ToArgb();
+                        header.Line.ForeColor.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        header.TextFrame2.TextRange.Font.Size = HeaderFontSize;
+                        header.TextFrame.TextRange.Font.Color.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        header.TextFrame2.WordWrap = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-                        heder.TextFrame2.TextRange.Text = StartDatetime.ToString("yyyy") + Environment.NewLine + StartDatetime.ToString("M/d") + " - " + this.FirstTermEnd.ToString("M/d");
-                        currentValueX = currentValueX + heder.Width;
+                        header.TextFrame2.TextRange.Text = StartDatetime.ToString("yyyy") + Environment.NewLine + StartDatetime.ToString("M/d") + " - " + this.FirstTermEnd.ToString("M/d");
+                        currentValueX = currentValueX + header.Width;
 
                     }
                     else
@@ -476,39 +476,39 @@ namespace PowerUpKit_VSTO.Controller
                             shape.Line.ForeColor.RGB = Color.FromArgb(127, 127, 127).ToArgb();
                         }
 
-                        heder = slide.Shapes.AddShape(Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, currentValueX + ColumnsHorizontalMargin, 0f, OneColumnWidth, OneColumnHeight);
-                        heder.Fill.ForeColor.RGB = Color.FromArgb(255, 255, 255).ToArgb();
-                        heder.Line.ForeColor.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        header = slide.Shapes.AddShape(Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, currentValueX + ColumnsHorizontalMargin, 0f, OneColumnWidth, OneColumnHeight);
+                        header.Fill.ForeColor.RGB = Color.FromArgb(255, 255, 255).ToArgb();
+                        header.Line.ForeColor.RGB = Color.FromArgb(0, 0, 0).ToArgb();
 
-                        heder.TextFrame2.WordWrap = Microsoft.Office.Core.MsoTriState.msoFalse;
-                        heder.TextFrame2.TextRange.Font.Size = HeaderFontSize;
-                        heder.TextFrame.TextRange.Font.Color.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        header.TextFrame2.WordWrap = Microsoft.Office.Core.MsoTriState.msoFalse;
+                        header.TextFrame2.TextRange.Font.Size = HeaderFontSize;
+                        header.TextFrame.TextRange.Font.Color.RGB = Color.FromArgb(0, 0, 0).ToArgb();
                         // The quarter is chosen by the month of FirstTermEnd + 3i months, using
                         // thresholds 10, 7 and 4 for Q4, Q3 and Q2.
                         temp2 = this.FirstTermEnd.AddMonths(i * 3);
                         if ((temp2).Month >= 10)
                         {
-                            heder.TextFrame2.TextRange.Text = this.FirstTermEnd.AddMonths(i * 3).ToString("yyyy") + Environment.NewLine
+                            header.TextFrame2.TextRange.Text = this.FirstTermEnd.AddMonths(i * 3).ToString("yyyy") + Environment.NewLine
                            + "10/1" + " - " + "12" + "/" + "31";
                         }
                         else if ((temp2).Month >= 7)
                         {
-                            heder.TextFrame2.TextRange.Text = this.FirstTermEnd.AddMonths(i * 3).ToString("yyyy") + Environment.NewLine
+                            header.TextFrame2.TextRange.Text = this.FirstTermEnd.AddMonths(i * 3).ToString("yyyy") + Environment.NewLine
                            + "7/1" + " - " + "9" + "/" + "30";
                         }
                         else if (temp2.Month >= 4)
                         {
-                            heder.TextFrame2.TextRange.Text = this.FirstTermEnd.AddMonths(i * 3).ToString("yyyy") + Environment.NewLine
+                            header.TextFrame2.TextRange.Text = this.FirstTermEnd.AddMonths(i * 3).ToString("yyyy") + Environment.NewLine
                             + "4/1" + " - " + "6" + "/" + "30";
                         }
                         else
                         {
-                            heder.TextFrame2.TextRange.Text = this.FirstTermEnd.AddMonths(i * 3).ToString("yyyy") + Environment.NewLine
+                            header.TextFrame2.TextRange.Text = this.FirstTermEnd.AddMonths(i * 3).ToString("yyyy") + Environment.NewLine
                             + "1/1" + " - " + "3" + "/" + "31";
                         }
 
 
-                        currentValueX = heder.Left + heder.Width;
+                        currentValueX = header.Left + header.Width;
                     }
                     if (this.SecondRemainderCount > 0)
                     {
@@ -517,35 +517,35 @@ namespace PowerUpKit_VSTO.Controller
                         shape.Line.Weight = this.LineWeight;
                         shape.Line.ForeColor.RGB = Color.FromArgb(127, 127, 127).ToArgb();
 
-                        heder = slide.Shapes.AddShape(Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, currentValueX + ColumnsHorizontalMargin, 0f, OneColumnWidth * this.SecondRemainderCount, OneColumnHeight);
-                        heder.Fill.ForeColor.RGB = Color.FromArgb(255, 255, 255).ToArgb();
-                        heder.Line.ForeColor.RGB = Color.FromArgb(0, 0, 0).ToArgb();
-                        heder.TextFrame2.TextRange.Font.Size = HeaderFontSize;
-                        heder.TextFrame.TextRange.Font.Color.RGB = Color.FromArgb(0, 0, 0).ToArgb();
-                        heder.TextFrame2.WordWrap = Microsoft.Office.Core.MsoTriState.msoFalse;
+                        header = slide.Shapes.AddShape(Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, currentValueX + ColumnsHorizontalMargin, 0f, OneColumnWidth * this.SecondRemainderCount, OneColumnHeight);
+                        header.Fill.ForeColor.RGB = Color.FromArgb(255, 255, 255).ToArgb();
+                        header.Line.ForeColor.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        header.TextFrame2.TextRange.Font.Size = HeaderFontSize;
+                        header.TextFrame.TextRange.Font.Color.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        header.TextFrame2.WordWrap = Microsoft.Office.Core.MsoTriState.msoFalse;
                         // As in the half-year case, the remainder is the quarter after the last
                         // column drawn, whose end temp2 holds: a quarter's last month.
                         if (temp2.Month == 9)
                         {
-                            heder.TextFrame2.TextRange.Text = this.EndDatetime.ToString("yyyy") + Environment.NewLine
+                            header.TextFrame2.TextRange.Text = this.EndDatetime.ToString("yyyy") + Environment.NewLine
                              + "10/1" + " - " + this.EndDatetime.ToString("M/d");
                         }
                         else if (temp2.Month == 6)
                         {
-                            heder.TextFrame2.TextRange.Text = this.EndDatetime.ToString("yyyy") + Environment.NewLine
+                            header.TextFrame2.TextRange.Text = this.EndDatetime.ToString("yyyy") + Environment.NewLine
                             + "7/1" + " - " + this.EndDatetime.ToString("M/d");
                         }
                         else if (temp2.Month == 3)
                         {
-                            heder.TextFrame2.TextRange.Text = this.EndDatetime.ToString("yyyy") + Environment.NewLine
+                            header.TextFrame2.TextRange.Text = this.EndDatetime.ToString("yyyy") + Environment.NewLine
                             + "4/1" + " - " + this.EndDatetime.ToString("M/d");
                         }
                         else
                         {
-                            heder.TextFrame2.TextRange.Text = this.EndDatetime.ToString("yyyy") + Environment.NewLine
+                            header.TextFrame2.TextRange.Text = this.EndDatetime.ToString("yyyy") + Environment.NewLine
                              + "1/1" + " - " + this.EndDatetime.ToString("M/d");
                         }
-                        currentValueX = heder.Left + heder.Width;
+                        currentValueX = header.Left + header.Width;
                     }
 
                     //最終ラインの挿入
@@ -566,15 +566,15 @@ namespace PowerUpKit_VSTO.Controller
                         shape.Line.ForeColor.RGB = Color.FromArgb(127, 127, 127).ToArgb();
 
                         //最初に期間の一週目を挿入する
-                        heder = slide.Shapes.AddShape(Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, currentValueX, 0f, OneColumnWidth * this.FirstRemainderCount, OneColumnHeight);
-                        heder.Fill.ForeColor.RGB = Color.FromArgb(255, 255, 255).ToArgb();
-                        heder.Line.ForeColor.RGB = Color.FromArgb(0, 0, 0).ToArgb();
-                        heder.TextFrame2.TextRange.Font.Size = HeaderFontSize;
-                        heder.TextFrame.TextRange.Font.Color.RGB = Color.FromArgb(0, 0, 0).ToArgb();
-                        heder.TextFrame2.WordWrap = Microsoft.Office.Core.MsoTriState.msoFalse;
+                        header = slide.Shapes.AddShape(Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, currentValueX, 0f, OneColumnWidth * this.FirstRemainderCount, OneColumnHeight);
+                        header.Fill.ForeColor.RGB = Color.FromArgb(255, 255, 255).ToArgb();
+                        header.Line.ForeColor.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        header.TextFrame2.TextRange.Font.Size = HeaderFontSize;
+                        header.TextFrame.TextRange.Font.Color.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        header.TextFrame2.WordWrap = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-                        heder.TextFrame2.TextRange.Text = StartDatetime.ToString("yyyy") + Environment.NewLine + StartDatetime.ToString("M/d") + " - " + this.FirstTermEnd.ToString("M/d");
-                        currentValueX = currentValueX + heder.Width;
+                        header.TextFrame2.TextRange.Text = StartDatetime.ToString("yyyy") + Environment.NewLine + StartDatetime.ToString("M/d") + " - " + this.FirstTermEnd.ToString("M/d");
+                        currentValueX = currentValueX + header.Width;
                     }
                     else
                     {
@@ -597,20 +597,20 @@ namespace PowerUpKit_VSTO.Controller
                             shape.Line.ForeColor.RGB = Color.FromArgb(127, 127, 127).ToArgb();
                         }
 
-                        heder = slide.Shapes.AddShape(Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, currentValueX + ColumnsHorizontalMargin, 0f, OneColumnWidth, OneColumnHeight);
-                        heder.Fill.ForeColor.RGB = Color.FromArgb(255, 255, 255).ToArgb();
-                        heder.Line.ForeColor.RGB = Color.FromArgb(0, 0, 0).ToArgb();
-                        heder.TextFrame2.TextRange.Font.Size = HeaderFontSize;
-                        heder.TextFrame.TextRange.Font.Color.RGB = Color.FromArgb(0, 0, 0).ToArgb();
-                        heder.TextFrame2.WordWrap = Microsoft.Office.Core.MsoTriState.msoFalse;
+                        header = slide.Shapes.AddShape(Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, currentValueX + ColumnsHorizontalMargin, 0f, OneColumnWidth, OneColumnHeight);
+                        header.Fill.ForeColor.RGB = Color.FromArgb(255, 255, 255).ToArgb();
+                        header.Line.ForeColor.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        header.TextFrame2.TextRange.Font.Size = HeaderFontSize;
+                        header.TextFrame.TextRange.Font.Color.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        header.TextFrame2.WordWrap = Microsoft.Office.Core.MsoTriState.msoFalse;
 
                         // Each full month is labelled from the 1st to the date returned by
-                        // UtilCalculator.CalucEndOfMonth for FirstTermEnd + i months.
-                        heder.TextFrame2.TextRange.Text = this.FirstTermEnd.AddMonths(i).ToString("yyyy") + Environment.NewLine
-                            + this.FirstTermEnd.AddMonths(i).Month + "/1" + " - " + UtilCalculator.CalucEndOfMonth(
+                        // UtilCalculator.CalcEndOfMonth for FirstTermEnd + i months.
+                        header.TextFrame2.TextRange.Text = this.FirstTermEnd.AddMonths(i).ToString("yyyy") + Environment.NewLine
+                            + this.FirstTermEnd.AddMonths(i).Month + "/1" + " - " + UtilCalculator.CalcEndOfMonth(
                                 this.FirstTermEnd.AddMonths(i)).ToString("M/d");
 
-                        currentValueX = heder.Left + heder.Width;
+                        currentValueX = header.Left + header.Width;
                     }
                     if (this.SecondRemainderCount > 0)
                     {
@@ -619,19 +619,19 @@ namespace PowerUpKit_VSTO.Controller
                         shape.Line.Weight = this.LineWeight;
                         shape.Line.ForeColor.RGB = Color.FromArgb(127, 127, 127).ToArgb();
 
-                        heder = slide.Shapes.AddShape(Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, currentValueX + ColumnsHorizontalMargin, 0f, OneColumnWidth * this.SecondRemainderCount, OneColumnHeight);
-                        heder.Fill.ForeColor.RGB = Color.FromArgb(255, 255, 255).ToArgb();
-                        heder.Line.ForeColor.RGB = Color.FromArgb(0, 0, 0).ToArgb();
-                        heder.TextFrame.TextRange.Font.Color.RGB = Color.FromArgb(0, 0, 0).ToArgb();
-                        heder.TextFrame2.TextRange.Font.Size = HeaderFontSize;
-                        heder.TextFrame2.WordWrap = Microsoft.Office.Core.MsoTriState.msoFalse;
+                        header = slide.Shapes.AddShape(Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, currentValueX + ColumnsHorizontalMargin, 0f, OneColumnWidth * this.SecondRemainderCount, OneColumnHeight);
+                        header.Fill.ForeColor.RGB = Color.FromArgb(255, 255, 255).ToArgb();
+                        header.Line.ForeColor.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        header.TextFrame.TextRange.Font.Color.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        header.TextFrame2.TextRange.Font.Size = HeaderFontSize;
+                        header.TextFrame2.WordWrap = Microsoft.Office.Core.MsoTriState.msoFalse;
 
 
                         // The last partial month runs from the 1st of the end date's month to the
                         // end date itself.
-                        heder.TextFrame2.TextRange.Text = this.EndDatetime.ToString("yyyy") + Environment.NewLine
+                        header.TextFrame2.TextRange.Text = this.EndDatetime.ToString("yyyy") + Environment.NewLine
                             + this.EndDatetime.Month + "/1" + " - " + this.EndDatetime.ToString("M/d");
-                        currentValueX = heder.Left + heder.Width;
+                        currentValueX = header.Left + header.Width;
 
                     }
 
@@ -665,17 +665,17 @@ namespace PowerUpKit_VSTO.Controller
                             shape.Line.ForeColor.RGB = Color.FromArgb(127, 127, 127).ToArgb();
                         }
 
-                        heder = slide.Shapes.AddShape(Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, currentValueX + ColumnsHorizontalMargin, 0f, OneColumnWidth, OneColumnHeight);
-                        heder.Fill.ForeColor.RGB = Color.FromArgb(255, 255, 255).ToArgb();
-                        heder.Line.ForeColor.RGB = Color.FromArgb(0, 0, 0).ToArgb();
-                        heder.TextFrame.TextRange.Font.Color.RGB = Color.FromArgb(0, 0, 0).ToArgb();
-                        heder.TextFrame2.TextRange.Font.Size = HeaderFontSize;
-                        heder.TextFrame2.WordWrap = Microsoft.Office.Core.MsoTriState.msoFalse;
+                        header = slide.Shapes.AddShape(Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, currentValueX + ColumnsHorizontalMargin, 0f, OneColumnWidth, OneColumnHeight);
+                        header.Fill.ForeColor.RGB = Color.FromArgb(255, 255, 255).ToArgb();
+                        header.Line.ForeColor.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        header.TextFrame.TextRange.Font.Color.RGB = Color.FromArgb(0, 0, 0).ToArgb();
+                        header.TextFrame2.TextRange.Font.Size = HeaderFontSize;
+                        header.TextFrame2.WordWrap = Microsoft.Office.Core.MsoTriState.msoFalse;
 
                         // Format "M/d" on one line, then "(ddd)" on the next. The day name
                         // abbreviation follows the current culture.
-                        heder.TextFrame2.TextRange.Text = this.StartDatetime.AddDays(i).ToString("M/d" + Environment.NewLine + "(ddd)");
-                        currentValueX = heder.Left + heder.Width;
+                        header.TextFrame2.TextRange.Text = this.StartDatetime.AddDays(i).ToString("M/d" + Environment.NewLine + "(ddd)");
+                        currentValueX = header.Left + header.Width;
                         
                     }
                     //最終ラインの挿入

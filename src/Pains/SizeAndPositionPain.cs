@@ -12,7 +12,7 @@ namespace PowerUpKit_VSTO.Pains
         /// Starts false; the constructor replaces it with the stored setting before any value is
         /// shown.
         /// </summary>
-        private bool isUseInche = false;
+        private bool isUseInch = false;
         private readonly Microsoft.Office.Interop.PowerPoint.Application pptApp;
         private ActionController actionController;
         private EnableController enableController;
@@ -32,15 +32,15 @@ namespace PowerUpKit_VSTO.Pains
             // nothing has been saved yet, "False" is used, so the pane starts in centimetres.
             if (Boolean.Parse(Microsoft.VisualBasic.Interaction.GetSetting("PowerUpKit_VSTO", "Common", "UseInche", false.ToString())))
             {
-                isUseInche = true;
+                isUseInch = true;
             }
             else
             {
-                isUseInche = false;
+                isUseInch = false;
             }
             // Setting Checked can raise UseInchesCheckBox_CheckedChanged, which writes the same
             // value back to the settings and relabels the units.
-            UseInchesCheckBox.Checked = isUseInche;
+            UseInchesCheckBox.Checked = isUseInch;
             // Called directly as well, because CheckedChanged does not fire when the stored value
             // equals the checkbox's initial false state.
             UnitLabelChange();
@@ -149,7 +149,7 @@ namespace PowerUpKit_VSTO.Pains
             {
                 return;
             }
-            actionController.SameAdjustomentsAction(selection);
+            actionController.SameAdjustmentsAction(selection);
         }
         private void RectifyButton_Click(object sender, EventArgs e)
         {
@@ -339,7 +339,7 @@ namespace PowerUpKit_VSTO.Pains
                 enableController.GetSendToBackEnable(SendToBackButton);
                 // Fills and enables the eight numeric boxes in the current unit. Assigning their
                 // values can raise their ValueChanged handlers while _updating is still set.
-                enableController.GetSizeAndPositionTextEnable(MiddleNumericUpDown, CenterNumericUpDown, LeftNumericUpDown, RightNumericUpDown, TopNumericUpDown, BottomNumericUpDown, WidthNumericUpDown, HeightNumericUpDown, sel, isUseInche);
+                enableController.GetSizeAndPositionTextEnable(MiddleNumericUpDown, CenterNumericUpDown, LeftNumericUpDown, RightNumericUpDown, TopNumericUpDown, BottomNumericUpDown, WidthNumericUpDown, HeightNumericUpDown, sel, isUseInch);
             }
         }
         /// <summary>
@@ -358,7 +358,7 @@ namespace PowerUpKit_VSTO.Pains
             _updating = true;
             try
             {
-                Presentation activePre = actionController.getActivePresenation();
+                Presentation activePre = actionController.getActivePresentation();
                 Microsoft.Office.Interop.PowerPoint.Selection activeSel = actionController.getActiveSelection();
                 ChangeEnable(activePre, activeSel);
             }
@@ -369,57 +369,57 @@ namespace PowerUpKit_VSTO.Pains
         }
         /// <summary>
         /// The eight ValueChanged handlers all work the same way. The box value is read in inches
-        /// when isUseInche is set and in centimetres otherwise, and the designer limits it to −300
+        /// when isUseInch is set and in centimetres otherwise, and the designer limits it to −300
         /// to 300 with three decimals. After the shape changes, the refresh puts the other boxes
         /// back in line with it. For example, moving Left by 0.1 also changes Right and Center.
         /// </summary>
         private void MiddleNumericUpDown_ValueChanged(object sender, EventArgs e)
         {
-            actionController.MiddleNumericUpDownChangedAction(MiddleNumericUpDown.Value, isUseInche);
+            actionController.MiddleNumericUpDownChangedAction(MiddleNumericUpDown.Value, isUseInch);
             RefreshEnableFromController();
         }
 
 
         private void CenterNumericUpDown_ValueChanged(object sender, EventArgs e)
         {
-            actionController.CenterNumericUpDownChangedAction(CenterNumericUpDown.Value, isUseInche);
+            actionController.CenterNumericUpDownChangedAction(CenterNumericUpDown.Value, isUseInch);
             RefreshEnableFromController();
         }
 
         private void LeftNumericUpDown_ValueChanged(object sender, EventArgs e)
         {
 
-            actionController.LeftNumericUpDownChangedAction(LeftNumericUpDown.Value, isUseInche);
+            actionController.LeftNumericUpDownChangedAction(LeftNumericUpDown.Value, isUseInch);
             RefreshEnableFromController();
         }
 
         private void RightNumericUpDown_ValueChanged(object sender, EventArgs e)
         {
-            actionController.RightNumericUpDownChangedAction(RightNumericUpDown.Value, isUseInche);
+            actionController.RightNumericUpDownChangedAction(RightNumericUpDown.Value, isUseInch);
             RefreshEnableFromController();
         }
 
         private void TopNumericUpDown_ValueChanged(object sender, EventArgs e)
         {
-            actionController.TopNumericUpDownChangedAction(TopNumericUpDown.Value, isUseInche);
+            actionController.TopNumericUpDownChangedAction(TopNumericUpDown.Value, isUseInch);
             RefreshEnableFromController();
         }
 
         private void BottomNumericUpDown_ValueChanged(object sender, System.EventArgs e)
         {
-            actionController.BottomNumericUpDownChangedAction(BottomNumericUpDown.Value, isUseInche);
+            actionController.BottomNumericUpDownChangedAction(BottomNumericUpDown.Value, isUseInch);
             RefreshEnableFromController();
         }
 
         private void WidthNumericUpDown_ValueChanged(object sender, System.EventArgs e)
         {
-            actionController.WidthNumericUpDownChangedAction(WidthNumericUpDown.Value, isUseInche);
+            actionController.WidthNumericUpDownChangedAction(WidthNumericUpDown.Value, isUseInch);
             RefreshEnableFromController();
         }
 
         private void HeightNumericUpDown_ValueChanged(object sender, System.EventArgs e)
         {
-            actionController.HeightNumericUpDownChangedAction(HeightNumericUpDown.Value, isUseInche);
+            actionController.HeightNumericUpDownChangedAction(HeightNumericUpDown.Value, isUseInch);
             RefreshEnableFromController();
         }
         /// <summary>
@@ -473,11 +473,11 @@ namespace PowerUpKit_VSTO.Pains
             {
                 return;
             }
-            this.isUseInche = UseInchesCheckBox.Checked;
+            this.isUseInch = UseInchesCheckBox.Checked;
             UnitLabelChange();
             // This is stored under the same application, section and key that the constructor
             // reads, so the choice carries over to the next session.
-            Microsoft.VisualBasic.Interaction.SaveSetting("PowerUpKit_VSTO", "Common", "UseInche", this.isUseInche.ToString());
+            Microsoft.VisualBasic.Interaction.SaveSetting("PowerUpKit_VSTO", "Common", "UseInche", this.isUseInch.ToString());
         }
 
         /// <summary>
@@ -486,7 +486,7 @@ namespace PowerUpKit_VSTO.Pains
         /// </summary>
         private void UnitLabelChange()
         {
-            if (isUseInche)//このソフトの単位をインチに
+            if (isUseInch)//このソフトの単位をインチに
             {
                 // The chained assignment gives every unit label the same text.
                 MiddleUnitLabel.Text = CenterUnitLabel.Text = RightUnitLabel.Text = LeftUnitLabel.Text = TopUnitLabel.Text = BottomUnitLabel.Text = WidthUnitLabel.Text = HeightUnitLabel.Text = "”";
@@ -495,7 +495,7 @@ namespace PowerUpKit_VSTO.Pains
             {
                 MiddleUnitLabel.Text = CenterUnitLabel.Text = RightUnitLabel.Text = LeftUnitLabel.Text = TopUnitLabel.Text = BottomUnitLabel.Text = WidthUnitLabel.Text = HeightUnitLabel.Text = "cm";
             }
-            enableController.GetSizeAndPositionTextEnable(MiddleNumericUpDown, CenterNumericUpDown, LeftNumericUpDown, RightNumericUpDown, TopNumericUpDown, BottomNumericUpDown, WidthNumericUpDown, HeightNumericUpDown, actionController.getActiveSelection(), isUseInche);
+            enableController.GetSizeAndPositionTextEnable(MiddleNumericUpDown, CenterNumericUpDown, LeftNumericUpDown, RightNumericUpDown, TopNumericUpDown, BottomNumericUpDown, WidthNumericUpDown, HeightNumericUpDown, actionController.getActiveSelection(), isUseInch);
 
         }
         protected override void Dispose(bool disposing)
