@@ -563,43 +563,43 @@ namespace PowerUpKit_VSTO
             // The index-to-style table must stay in step with the image order and with the switch
             // in ChangeRGB. Index -1, meaning no selection, falls to solid.
             int selectItem = LineDashStyleComboBox.SelectedIndex;
-            MsoLineDashStyle fillDashStyle;
+            MsoLineDashStyle lineDashStyle;
 
             switch (selectItem)
             {
                 case 0:
-                    fillDashStyle = MsoLineDashStyle.msoLineSolid;
+                    lineDashStyle = MsoLineDashStyle.msoLineSolid;
                     break;
                 case 1:
-                    fillDashStyle = MsoLineDashStyle.msoLineRoundDot;
+                    lineDashStyle = MsoLineDashStyle.msoLineRoundDot;
                     break;
                 case 2:
-                    fillDashStyle = MsoLineDashStyle.msoLineSquareDot;
+                    lineDashStyle = MsoLineDashStyle.msoLineSquareDot;
                     break;
                 case 3:
-                    fillDashStyle = MsoLineDashStyle.msoLineDash;
+                    lineDashStyle = MsoLineDashStyle.msoLineDash;
                     break;
                 case 4:
-                    fillDashStyle = MsoLineDashStyle.msoLineDashDot;
+                    lineDashStyle = MsoLineDashStyle.msoLineDashDot;
                     break;
                 case 5:
-                    fillDashStyle = MsoLineDashStyle.msoLineLongDash;
+                    lineDashStyle = MsoLineDashStyle.msoLineLongDash;
                     break;
                 case 6:
-                    fillDashStyle = MsoLineDashStyle.msoLineLongDashDot;
+                    lineDashStyle = MsoLineDashStyle.msoLineLongDashDot;
                     break;
                 case 7:
-                    fillDashStyle = MsoLineDashStyle.msoLineLongDashDotDot;
+                    lineDashStyle = MsoLineDashStyle.msoLineLongDashDotDot;
                     break;
                 default:
-                    fillDashStyle = MsoLineDashStyle.msoLineSolid;
+                    lineDashStyle = MsoLineDashStyle.msoLineSolid;
                     break;
             }
 
             PowerPoint.Selection sel = actionController.getActiveSelection();
             for (int i = 1; i <= pptApp.ActiveWindow.Selection.ShapeRange.Count; i++)
             {
-                sel.ShapeRange[i].Line.DashStyle = fillDashStyle;
+                sel.ShapeRange[i].Line.DashStyle = lineDashStyle;
             }
         }
 
@@ -610,11 +610,11 @@ namespace PowerUpKit_VSTO
         private void LineDashStyleComboBox_DrawItem(object sender, DrawItemEventArgs e)
         {
             e.DrawBackground();
-            ComboBox item = sender as ComboBox;
+            ComboBox comboBox = sender as ComboBox;
             Image image;
             if (e.Index > -1)
             {
-                image = item.Items[e.Index] as Image;
+                image = comboBox.Items[e.Index] as Image;
             }
             else
             {

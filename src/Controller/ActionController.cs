@@ -606,37 +606,37 @@ namespace PowerUpKit_VSTO.Controller
         }
         /// <summary>
         /// Spreads shapes 2..n inside the first shape's horizontal span with equal gaps. The first
-        /// shape does not move. Example: first width 300, two others of 100 each, so X = 100 and W
-        /// = 100/3. Shape 2 starts 33.3 in from the first shape's left, and shape 3 starts 33.3
-        /// after shape 2.
+        /// shape does not move. Example: first width 300, two others of 100 each, so spare = 100
+        /// and gap = 100/3. Shape 2 starts 33.3 in from the first shape's left, and shape 3 starts
+        /// 33.3 after shape 2.
         /// </summary>
         public void AllocateHorizontalAction(Microsoft.Office.Interop.PowerPoint.Selection sel)
         {
-            Single X;
-            Single W;
-            Single nextX;
+            Single spare;
+            Single gap;
+            Single nextEdge;
             WrapperSizePosition sp;
 
             sp = UtilCalculator.GetVisualSizePosition(sel.ShapeRange[1]);
-            X = sp.VisualWidth;
-            nextX = sp.VisualLeft;
+            spare = sp.VisualWidth;
+            nextEdge = sp.VisualLeft;
 
             for (int i = 2; i <= sel.ShapeRange.Count; i++)
             {
                 sp = UtilCalculator.GetVisualSizePosition(sel.ShapeRange[i]);
-                X -= sp.VisualWidth;
+                spare -= sp.VisualWidth;
             }
 
             // The spare width is divided by the total count, which gives one gap before each of
             // shapes 2..n and one after the last.
-            W = X / sel.ShapeRange.Count;
+            gap = spare / sel.ShapeRange.Count;
 
             for (int i = 2; i <= sel.ShapeRange.Count; i++)
             {
                 sp = UtilCalculator.GetVisualSizePosition(sel.ShapeRange[i]);
-                sel.ShapeRange[i].IncrementLeft(nextX + W - sp.VisualLeft);
+                sel.ShapeRange[i].IncrementLeft(nextEdge + gap - sp.VisualLeft);
                 // The running edge moves past this shape's visual width plus one gap.
-                nextX = nextX + sp.VisualWidth + W;
+                nextEdge = nextEdge + sp.VisualWidth + gap;
             }
         }
 
@@ -647,28 +647,28 @@ namespace PowerUpKit_VSTO.Controller
         /// </summary>
         public void AllocateVerticalAction(Microsoft.Office.Interop.PowerPoint.Selection sel)
         {
-            Single X;
-            Single W;
-            Single nextX;
+            Single spare;
+            Single gap;
+            Single nextEdge;
             WrapperSizePosition sp;
 
             sp = UtilCalculator.GetVisualSizePosition(sel.ShapeRange[1]);
-            X = sp.VisualHeight;
-            nextX = sp.VisualTop;
+            spare = sp.VisualHeight;
+            nextEdge = sp.VisualTop;
 
             for (int i = 2; i <= sel.ShapeRange.Count; i++)
             {
                 sp = UtilCalculator.GetVisualSizePosition(sel.ShapeRange[i]);
-                X -= sp.VisualHeight;
+                spare -= sp.VisualHeight;
             }
 
-            W = X / sel.ShapeRange.Count;
+            gap = spare / sel.ShapeRange.Count;
 
             for (int i = 2; i <= sel.ShapeRange.Count; i++)
             {
                 sp = UtilCalculator.GetVisualSizePosition(sel.ShapeRange[i]);
-                sel.ShapeRange[i].IncrementTop(nextX + W - sp.VisualTop);
-                nextX = nextX + sp.VisualHeight + W;
+                sel.ShapeRange[i].IncrementTop(nextEdge + gap - sp.VisualTop);
+                nextEdge = nextEdge + sp.VisualHeight + gap;
             }
         }
 

@@ -43,8 +43,8 @@ namespace PowerUpKit_VSTO.Controller
             // GetEnabledMso asks PowerPoint whether its own built-in control is available right
             // now, so this button follows exactly the rule PowerPoint applies to that command
             // rather than a separate count of shapes.
-            bool boolean = pptApp.CommandBars.GetEnabledMso("ObjectsAlignMiddleVerticalSmart");
-            if (boolean)
+            bool enabled = pptApp.CommandBars.GetEnabledMso("ObjectsAlignMiddleVerticalSmart");
+            if (enabled)
             {
                 button.BackgroundImage = Resources.AlignCenter_v1_1_0;
             }
@@ -52,13 +52,13 @@ namespace PowerUpKit_VSTO.Controller
             {
                 button.BackgroundImage = Resources.GrayAlignMiddle_v1_1_01;
             }
-            button.Enabled = boolean;
+            button.Enabled = enabled;
         }
 
         public void GetAlignCenterButtonEnable(Button button)
         {
-            bool boolean = pptApp.CommandBars.GetEnabledMso("ObjectsAlignCenterHorizontalSmart");
-            if (boolean)
+            bool enabled = pptApp.CommandBars.GetEnabledMso("ObjectsAlignCenterHorizontalSmart");
+            if (enabled)
             {
                 button.BackgroundImage = Resources.AlignMiddle_v1_1_0;
             }
@@ -66,13 +66,13 @@ namespace PowerUpKit_VSTO.Controller
             {
                 button.BackgroundImage = Resources.GrayAlignCenter_v1_1_0;
             }
-            button.Enabled = boolean;
+            button.Enabled = enabled;
         }
 
         public void GetAlignLeftButtonEnable(Button button)
         {
-            bool boolean = pptApp.CommandBars.GetEnabledMso("ObjectsAlignLeftSmart");
-            if (boolean)
+            bool enabled = pptApp.CommandBars.GetEnabledMso("ObjectsAlignLeftSmart");
+            if (enabled)
             {
                 button.BackgroundImage = Resources.AlignLeft_v1_1_0;
             }
@@ -80,13 +80,13 @@ namespace PowerUpKit_VSTO.Controller
             {
                 button.BackgroundImage = Resources.GrayAlignLeft_v1_1_0;
             }
-            button.Enabled = boolean;
+            button.Enabled = enabled;
         }
 
         public void GetAlignRightButtonEnable(Button button)
         {
-            bool boolean = pptApp.CommandBars.GetEnabledMso("ObjectsAlignRightSmart");
-            if (boolean)
+            bool enabled = pptApp.CommandBars.GetEnabledMso("ObjectsAlignRightSmart");
+            if (enabled)
             {
                 button.BackgroundImage = Resources.AlignRight_v1_1_0;
             }
@@ -94,13 +94,13 @@ namespace PowerUpKit_VSTO.Controller
             {
                 button.BackgroundImage = Resources.GrayAlignRight_v1_1_0;
             }
-            button.Enabled = boolean;
+            button.Enabled = enabled;
         }
 
         public void GetAlignTopButtonEnable(Button button)
         {
-            bool boolean = pptApp.CommandBars.GetEnabledMso("ObjectsAlignTopSmart");
-            if (boolean)
+            bool enabled = pptApp.CommandBars.GetEnabledMso("ObjectsAlignTopSmart");
+            if (enabled)
             {
                 button.BackgroundImage = Resources.AlignTop_v1_1_0;
             }
@@ -108,13 +108,13 @@ namespace PowerUpKit_VSTO.Controller
             {
                 button.BackgroundImage = Resources.GrayAlignTop_v1_1_0;
             }
-            button.Enabled = boolean;
+            button.Enabled = enabled;
         }
 
         public void GetAlignBottomButtonEnable(Button button)
         {
-            bool boolean = pptApp.CommandBars.GetEnabledMso("ObjectsAlignBottomSmart");
-            if (boolean)
+            bool enabled = pptApp.CommandBars.GetEnabledMso("ObjectsAlignBottomSmart");
+            if (enabled)
             {
                 button.BackgroundImage = Resources.AlignBottom_v1_1_0;
             }
@@ -122,7 +122,7 @@ namespace PowerUpKit_VSTO.Controller
             {
                 button.BackgroundImage = Resources.GrayAlignBottom_v1_1_0;
             }
-            button.Enabled = boolean;
+            button.Enabled = enabled;
         }
 
         /// <summary>
@@ -133,8 +133,8 @@ namespace PowerUpKit_VSTO.Controller
         {
             try
             {
-                bool boolean = selection.ShapeRange.Count > 1;
-                if (boolean)
+                bool enabled = selection.ShapeRange.Count > 1;
+                if (enabled)
                 {
                     button.BackgroundImage = Resources.ShapeWidth_v1_1_0;
                 }
@@ -142,7 +142,7 @@ namespace PowerUpKit_VSTO.Controller
                 {
                     button.BackgroundImage = Resources.GraySameWidth;
                 }
-                button.Enabled = boolean;
+                button.Enabled = enabled;
             }
             catch
             {
@@ -155,8 +155,8 @@ namespace PowerUpKit_VSTO.Controller
         {
             try
             {
-                bool boolean = selection.ShapeRange.Count > 1;
-                if (boolean)
+                bool enabled = selection.ShapeRange.Count > 1;
+                if (enabled)
                 {
                     button.BackgroundImage = Resources.ShapeHeight_v1_1_0;
                 }
@@ -164,7 +164,7 @@ namespace PowerUpKit_VSTO.Controller
                 {
                     button.BackgroundImage = Resources.GraySameHeight;
                 }
-                button.Enabled = boolean;
+                button.Enabled = enabled;
             }
             catch
             {
@@ -177,8 +177,8 @@ namespace PowerUpKit_VSTO.Controller
         {
             try
             {
-                bool boolean = selection.ShapeRange.Count > 1;
-                if (boolean)
+                bool enabled = selection.ShapeRange.Count > 1;
+                if (enabled)
                 {
                     button.BackgroundImage = Resources.SameSize_v1_1_0;
                 }
@@ -186,7 +186,7 @@ namespace PowerUpKit_VSTO.Controller
                 {
                     button.BackgroundImage = Resources.GraySameSize;
                 }
-                button.Enabled = boolean;
+                button.Enabled = enabled;
             }
             catch
             {
@@ -204,14 +204,14 @@ namespace PowerUpKit_VSTO.Controller
         {
             try
             {
-                bool boolean;
+                bool enabled;
                 if (selection.ShapeRange.Count < 0)
                 {
-                    boolean = false;
+                    enabled = false;
                 }
                 else
                 {
-                    boolean = true;
+                    enabled = true;
                     // Shapes are indexed from 1 in the PowerPoint object model, so index 1 is the
                     // first selected shape.
                     int adjCount = pptApp.ActiveWindow.Selection.ShapeRange[1].Adjustments.Count;
@@ -227,16 +227,16 @@ namespace PowerUpKit_VSTO.Controller
                             // The running result is combined with the comparison, so once one
                             // shape differs the result stays false. The break then skips the
                             // remaining shapes.
-                            boolean = pptApp.ActiveWindow.Selection.ShapeRange[i].Adjustments.Count == adjCount & boolean;
-                            if (boolean == false) break;
+                            enabled = pptApp.ActiveWindow.Selection.ShapeRange[i].Adjustments.Count == adjCount & enabled;
+                            if (enabled == false) break;
                         }
                     }
                     else
                     {
-                        boolean = false;
+                        enabled = false;
                     }
                 }
-                if (boolean == true)
+                if (enabled == true)
                 {
                     button.Enabled = true;
                     button.BackgroundImage = Resources.SameAdjustment_v1_2_0;
@@ -261,8 +261,8 @@ namespace PowerUpKit_VSTO.Controller
         {
             try
             {
-                bool boolean = selection.ShapeRange.Count > 0;
-                if (boolean)
+                bool enabled = selection.ShapeRange.Count > 0;
+                if (enabled)
                 {
                     button.BackgroundImage = Resources.Rectify_v1_1_0;
                 }
@@ -270,7 +270,7 @@ namespace PowerUpKit_VSTO.Controller
                 {
                     button.BackgroundImage = Resources.GrayRectify;
                 }
-                button.Enabled = boolean;
+                button.Enabled = enabled;
             }
             catch
             {
@@ -286,8 +286,8 @@ namespace PowerUpKit_VSTO.Controller
         {
             try
             {
-                bool boolean = selection.ShapeRange.Count > 1;
-                if (boolean)
+                bool enabled = selection.ShapeRange.Count > 1;
+                if (enabled)
                 {
                     button.BackgroundImage = Resources.Position_v1_1_0;
                 }
@@ -295,7 +295,7 @@ namespace PowerUpKit_VSTO.Controller
                 {
                     button.BackgroundImage = Resources.GrayShapeCirculatePosition;
                 }
-                button.Enabled = boolean;
+                button.Enabled = enabled;
             }
             catch
             {
@@ -308,8 +308,8 @@ namespace PowerUpKit_VSTO.Controller
         {
             try
             {
-                bool boolean = selection.ShapeRange.Count > 1;
-                if (boolean)
+                bool enabled = selection.ShapeRange.Count > 1;
+                if (enabled)
                 {
                     button.BackgroundImage = Resources.SizeAndPosiiton_v1_1_0;
                 }
@@ -317,7 +317,7 @@ namespace PowerUpKit_VSTO.Controller
                 {
                     button.BackgroundImage = Resources.GrayShapeCirculateSizePosition1;
                 }
-                button.Enabled = boolean;
+                button.Enabled = enabled;
             }
             catch
             {
@@ -333,8 +333,8 @@ namespace PowerUpKit_VSTO.Controller
         {
             try
             {
-                bool boolean = selection.ShapeRange.Count >= 1;
-                if (boolean)
+                bool enabled = selection.ShapeRange.Count >= 1;
+                if (enabled)
                 {
                     button.BackgroundImage = Resources.Save_v1_1_0;
                 }
@@ -342,7 +342,7 @@ namespace PowerUpKit_VSTO.Controller
                 {
                     button.BackgroundImage = Resources.GrayPositionsSizesCopy;
                 }
-                button.Enabled = boolean;
+                button.Enabled = enabled;
             }
             catch
             {
@@ -359,8 +359,8 @@ namespace PowerUpKit_VSTO.Controller
         {
             try
             {
-                bool boolean = selection.ShapeRange.Count >= 1;
-                if (boolean)
+                bool enabled = selection.ShapeRange.Count >= 1;
+                if (enabled)
                 {
                     button.BackgroundImage = Resources.CopyPaste_v1_1_0;
                 }
@@ -368,7 +368,7 @@ namespace PowerUpKit_VSTO.Controller
                 {
                     button.BackgroundImage = Resources.GrayPositionsSizesPaste;
                 }
-                button.Enabled = boolean;
+                button.Enabled = enabled;
             }
             catch
             { 
@@ -398,17 +398,17 @@ namespace PowerUpKit_VSTO.Controller
                 // All eight boxes are enabled for any non-empty selection, but the values below
                 // are only filled in when exactly one shape is selected. With several shapes the
                 // boxes keep whatever values they showed before.
-                bool boolean = selection.ShapeRange.Count > 0;
+                bool enabled = selection.ShapeRange.Count > 0;
                 int shapeCount = selection.ShapeRange.Count;
-                middleTextNumericUpDown.Enabled = boolean;
-                centerTextNumericUpDown.Enabled = boolean;
-                leftTextNumericUpDown.Enabled = boolean;
-                rightTextNumericUpDown.Enabled = boolean;
-                topTextNumericUpDown.Enabled = boolean;
-                bottomTextNumericUpDown.Enabled = boolean;
-                widthTextNumericUpDown.Enabled = boolean;
-                heightTextNumericUpDown.Enabled = boolean;
-                if (boolean & shapeCount == 1)
+                middleTextNumericUpDown.Enabled = enabled;
+                centerTextNumericUpDown.Enabled = enabled;
+                leftTextNumericUpDown.Enabled = enabled;
+                rightTextNumericUpDown.Enabled = enabled;
+                topTextNumericUpDown.Enabled = enabled;
+                bottomTextNumericUpDown.Enabled = enabled;
+                widthTextNumericUpDown.Enabled = enabled;
+                heightTextNumericUpDown.Enabled = enabled;
+                if (enabled & shapeCount == 1)
                 {
                     Shape shape = selection.ShapeRange[1];
                     // Edges and centres come from the visual bounds returned by
@@ -591,8 +591,8 @@ namespace PowerUpKit_VSTO.Controller
         /// </summary>
         public void GetAlignRefAlignDistributeHorizontallyButtonEnable(Button button)
         {
-            bool boolean = pptApp.CommandBars.GetEnabledMso("AlignDistributeHorizontally");
-            if (boolean)
+            bool enabled = pptApp.CommandBars.GetEnabledMso("AlignDistributeHorizontally");
+            if (enabled)
             {
                 button.BackgroundImage = Resources.AlignDistributeHorizontally_v1_1_0;
             }
@@ -600,13 +600,13 @@ namespace PowerUpKit_VSTO.Controller
             {
                 button.BackgroundImage = Resources.GrayAlignDistributeHorizontally_v1_1_0;
             }
-            button.Enabled = boolean;
+            button.Enabled = enabled;
         }
 
         public void GetAlignRefAlignDistributeVerticallyButtonEnable(Button button)
         {
-            bool boolean = pptApp.CommandBars.GetEnabledMso("AlignDistributeVertically");
-            if (boolean)
+            bool enabled = pptApp.CommandBars.GetEnabledMso("AlignDistributeVertically");
+            if (enabled)
             {
                 button.BackgroundImage = Resources.AlignDistributeVertically_v1_1_0;
             }
@@ -614,7 +614,7 @@ namespace PowerUpKit_VSTO.Controller
             {
                 button.BackgroundImage = Resources.GrayAlignDistributeVertically_v1_1_0;
             }
-            button.Enabled = boolean;
+            button.Enabled = enabled;
         }
 
         /// <summary>
@@ -625,8 +625,8 @@ namespace PowerUpKit_VSTO.Controller
         {
             try
             {
-                bool boolean = selection.ShapeRange.Count >= 2;
-                if (boolean)
+                bool enabled = selection.ShapeRange.Count >= 2;
+                if (enabled)
                 {
                     button.BackgroundImage = Resources.AllocateHorizontal_v1_1_0;
                 }
@@ -634,7 +634,7 @@ namespace PowerUpKit_VSTO.Controller
                 {
                     button.BackgroundImage = Resources.GrayAllocateHorizontal;
                 }
-                button.Enabled = boolean;
+                button.Enabled = enabled;
             }
             catch
             { 
@@ -647,8 +647,8 @@ namespace PowerUpKit_VSTO.Controller
         {
             try
             {
-                bool boolean = selection.ShapeRange.Count >= 2;
-                if (boolean)
+                bool enabled = selection.ShapeRange.Count >= 2;
+                if (enabled)
                 {
                     button.BackgroundImage = Resources.AllocateVertical_v1_1_0;
                 }
@@ -656,7 +656,7 @@ namespace PowerUpKit_VSTO.Controller
                 {
                     button.BackgroundImage = Resources.GrayAllocateVertical;
                 }
-                button.Enabled = boolean;
+                button.Enabled = enabled;
             }
             catch 
             { 
@@ -671,8 +671,8 @@ namespace PowerUpKit_VSTO.Controller
         /// </summary>
         public void GetBringToFrontEnable(Button button)
         {
-            bool boolean = pptApp.CommandBars.GetEnabledMso("ObjectBringToFront");
-            if (boolean)
+            bool enabled = pptApp.CommandBars.GetEnabledMso("ObjectBringToFront");
+            if (enabled)
             {
                 button.BackgroundImage = Resources.BringToFront_v1_1_0;
             }
@@ -680,13 +680,13 @@ namespace PowerUpKit_VSTO.Controller
             {
                 button.BackgroundImage = Resources.GrayBringToFront_v1_1_0;
             }
-            button.Enabled = boolean;
+            button.Enabled = enabled;
         }
 
         public void GetSendToBackEnable(Button button)
         {
-            bool boolean = pptApp.CommandBars.GetEnabledMso("ObjectSendToBack");
-            if (boolean)
+            bool enabled = pptApp.CommandBars.GetEnabledMso("ObjectSendToBack");
+            if (enabled)
             {
                 button.BackgroundImage = Resources.SendToBack_v1_1_0;
             }
@@ -694,7 +694,7 @@ namespace PowerUpKit_VSTO.Controller
             {
                 button.BackgroundImage = Resources.GraySendToBack_v1_1_0;
             }
-            button.Enabled = boolean;
+            button.Enabled = enabled;
         }
     }
 }

@@ -79,12 +79,12 @@ namespace PowerUpKit_VSTO.Controller
         /// Returns the height PowerPoint gives a two-line text box at the given font size. It
         /// measures this by adding a temporary shape, letting it auto-size to two one-character
         /// lines, reading the height, and deleting it. The value is only returned; the sumHeight
-        /// field of the same name is left unchanged.
+        /// field is left unchanged.
         /// </summary>
         public float FitHeaderHeight(float fontSize)
         {
 
-            float sumHeight = 0;
+            float height = 0;
             // 縦横のサイズ取得のためのshape追加
             Slide slide = this.activeSelection.SlideRange[1];
             Shape shape = slide.Shapes.AddShape(Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, 0, 0, 0, 0);
@@ -93,11 +93,11 @@ namespace PowerUpKit_VSTO.Controller
             // fitted to the text.
             shape.TextFrame2.AutoSize = MsoAutoSize.msoAutoSizeShapeToFitText;
             shape.TextFrame2.TextRange.Text = "-" + Environment.NewLine + "-";
-            sumHeight = shape.Height;
+            height = shape.Height;
             // Deleted right after measuring, so the slide is left with no extra shape.
             shape.Delete();
 
-            return sumHeight;
+            return height;
 
 
         }
@@ -376,7 +376,7 @@ namespace PowerUpKit_VSTO.Controller
                     {
                         currentValueX = currentValueX - this.ColumnsHorizontalMargin;
                     }
-                    DateTime temp = this.FirstTermEnd;
+                    DateTime halfYearEnd = this.FirstTermEnd;
                     // Runs Count - 1 times, unlike Year, which runs Count times.
                     for (int i = 1; i < Count; i++)
                     {
@@ -388,8 +388,8 @@ namespace PowerUpKit_VSTO.Controller
                         header.TextFrame2.WordWrap = Microsoft.Office.Core.MsoTriState.msoFalse;
                         // The half is chosen by the month of FirstTermEnd + 6i months: July or
                         // later gives the second half, otherwise the first.
-                        temp = this.FirstTermEnd.AddMonths(i * 6);
-                        if ((temp).Month >= 7)
+                        halfYearEnd = this.FirstTermEnd.AddMonths(i * 6);
+                        if (halfYearEnd.Month >= 7)
                         {
                             header.TextFrame2.TextRange.Text = this.FirstTermEnd.AddMonths(i * 6).ToString("yyyy") + Environment.NewLine
                            + "7/1" + " - " + "12" + "/" + "31";
@@ -403,8 +403,8 @@ namespace PowerUpKit_VSTO.Controller
 
                         currentValueX = header.Left + header.Width;
                     }
-                    // The remainder is the half after the last column drawn: temp holds that
-                    // column's end, FirstTermEnd when no full column was drawn.
+                    // The remainder is the half after the last column drawn: halfYearEnd holds
+                    // that column's end, FirstTermEnd when no full column was drawn.
                     if (this.SecondRemainderCount > 0)
                     {
                         header = slide.Shapes.AddShape(Microsoft.Office.Core.MsoAutoShapeType.msoShapeRectangle, currentValueX + ColumnsHorizontalMargin, 0f, OneColumnWidth * this.SecondRemainderCount, OneColumnHeight);
@@ -413,7 +413,7 @@ namespace PowerUpKit_VSTO.Controller
                         header.TextFrame2.TextRange.Font.Size = HeaderFontSize;
                         header.TextFrame.TextRange.Font.Color.RGB = Color.FromArgb(0, 0, 0).ToArgb();
                         header.TextFrame2.WordWrap = Microsoft.Office.Core.MsoTriState.msoFalse;
-                        if (temp.Month >= 7)
+                        if (halfYearEnd.Month >= 7)
                         {
                             header.TextFrame2.TextRange.Text = this.EndDatetime.ToString("yyyy") + Environment.NewLine
                              + "1/1" + " - " + this.EndDatetime.ToString("M/d");
@@ -458,7 +458,7 @@ namespace PowerUpKit_VSTO.Controller
                     {
                         currentValueX = currentValueX - this.ColumnsHorizontalMargin;
                     }
-                    DateTime temp2 = this.FirstTermEnd;
+                    DateTime quarterEnd = this.FirstTermEnd;
                     for (int i = 1; i < Count; i++)
                     {
                         if (i == 1 && this.FirstRemainderCount <= 0)
@@ -485,18 +485,18 @@ namespace PowerUpKit_VSTO.Controller
                         header.TextFrame.TextRange.Font.Color.RGB = Color.FromArgb(0, 0, 0).ToArgb();
                         // The quarter is chosen by the month of FirstTermEnd + 3i months, using
                         // thresholds 10, 7 and 4 for Q4, Q3 and Q2.
-                        temp2 = this.FirstTermEnd.AddMonths(i * 3);
-                        if ((temp2).Month >= 10)
+                        quarterEnd = this.FirstTermEnd.AddMonths(i * 3);
+                        if (quarterEnd.Month >= 10)
                         {
                             header.TextFrame2.TextRange.Text = this.FirstTermEnd.AddMonths(i * 3).ToString("yyyy") + Environment.NewLine
                            + "10/1" + " - " + "12" + "/" + "31";
                         }
-                        else if ((temp2).Month >= 7)
+                        else if (quarterEnd.Month >= 7)
                         {
                             header.TextFrame2.TextRange.Text = this.FirstTermEnd.AddMonths(i * 3).ToString("yyyy") + Environment.NewLine
                            + "7/1" + " - " + "9" + "/" + "30";
                         }
-                        else if (temp2.Month >= 4)
+                        else if (quarterEnd.Month >= 4)
                         {
                             header.TextFrame2.TextRange.Text = this.FirstTermEnd.AddMonths(i * 3).ToString("yyyy") + Environment.NewLine
                             + "4/1" + " - " + "6" + "/" + "30";
@@ -524,18 +524,18 @@ namespace PowerUpKit_VSTO.Controller
                         header.TextFrame.TextRange.Font.Color.RGB = Color.FromArgb(0, 0, 0).ToArgb();
                         header.TextFrame2.WordWrap = Microsoft.Office.Core.MsoTriState.msoFalse;
                         // As in the half-year case, the remainder is the quarter after the last
-                        // column drawn, whose end temp2 holds: a quarter's last month.
-                        if (temp2.Month == 9)
+                        // column drawn, whose end quarterEnd holds: a quarter's last month.
+                        if (quarterEnd.Month == 9)
                         {
                             header.TextFrame2.TextRange.Text = this.EndDatetime.ToString("yyyy") + Environment.NewLine
                              + "10/1" + " - " + this.EndDatetime.ToString("M/d");
                         }
-                        else if (temp2.Month == 6)
+                        else if (quarterEnd.Month == 6)
                         {
                             header.TextFrame2.TextRange.Text = this.EndDatetime.ToString("yyyy") + Environment.NewLine
                             + "7/1" + " - " + this.EndDatetime.ToString("M/d");
                         }
-                        else if (temp2.Month == 3)
+                        else if (quarterEnd.Month == 3)
                         {
                             header.TextFrame2.TextRange.Text = this.EndDatetime.ToString("yyyy") + Environment.NewLine
                             + "4/1" + " - " + this.EndDatetime.ToString("M/d");
