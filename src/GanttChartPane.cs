@@ -32,7 +32,7 @@ namespace PowerUpKit_VSTO
             ganntChartController =
                     new GanntChartController(this.pptApp);
 
-            string[] Timeline = new string[] { "Year", "Six Month", "Quarter", "Month", "Week", "Day" };
+            string[] Timeline = new string[] { UtilConst.year, UtilConst.sixMonth, UtilConst.quarter, UtilConst.month, UtilConst.week, UtilConst.day };
 
             TimelineListBox.Items.AddRange(Timeline);
 
@@ -314,7 +314,7 @@ namespace PowerUpKit_VSTO
 
                 switch (TimelineListBox.Items[lastCheckedItemIndex].ToString())
                 {
-                    case "Year":
+                    case UtilConst.year:
                         // 0001/01/01 plus (year - 1) years gives January 1 of the start year.
                         // Adding 11 months and then 30 days gives December 31. For example, a
                         // start of 2024/5/10 gives a first term end of 2024/12/31, a remainder of
@@ -347,7 +347,7 @@ namespace PowerUpKit_VSTO
 
                         ganntChartController.DateTextFormat = GanttChartPane.dateFormat;
                         break;
-                    case "Six Month":
+                    case UtilConst.sixMonth:
                         ganntChartController.FirstTermEnd = ganntChartController.FirstTermEnd.AddYears(ganntChartController.StartDatetime.Year - 1);
                         // A start month up to 6 ends the first half on June 30 (January 1 + 5
                         // months + 29 days). Any later month ends it on December 31.
@@ -388,7 +388,7 @@ namespace PowerUpKit_VSTO
 
                         ganntChartController.DateTextFormat = GanttChartPane.dateFormat;
                         break;
-                    case "Quarter":
+                    case UtilConst.quarter:
                         ganntChartController.FirstTermEnd = ganntChartController.FirstTermEnd.AddYears(ganntChartController.StartDatetime.Year - 1);
 
 
@@ -455,7 +455,7 @@ namespace PowerUpKit_VSTO
 
                         ganntChartController.DateTextFormat = GanttChartPane.dateFormat;
                         break;
-                    case "Month":
+                    case UtilConst.month:
                         ganntChartController.FirstTermEnd = UtilCalculator.CalcEndOfMonth(ganntChartController.StartDatetime);
                         if (ganntChartController.EndDatetime < ganntChartController.FirstTermEnd)
                         {
@@ -481,7 +481,7 @@ namespace PowerUpKit_VSTO
 
                         ganntChartController.DateTextFormat = GanttChartPane.dateFormat;
                         break;
-                    case "Day":
+                    case UtilConst.day:
                         // The cast truncates, so only whole days count. The Day case sets no
                         // remainders, so they keep their values from the previous unit.
                         ganntChartController.Count =

@@ -213,7 +213,7 @@ namespace PowerUpKit_VSTO.Controller
             // (SecondRemainderCount), then a closing solid line at the final X.
             switch (TermUnit)
             {
-                case "Year":
+                case UtilConst.year:
                     // The columns drawn, each with its first and last date, for placing the task
                     // bars.
                     List<Tuple<DateTime, DateTime, Shape>> yearColumns = new List<Tuple<DateTime, DateTime, Shape>>();
@@ -355,7 +355,7 @@ namespace PowerUpKit_VSTO.Controller
                     break;
                 // Half-year headers. This case draws no per-column dividers, only the closing
                 // line.
-                case "Six Month":
+                case UtilConst.sixMonth:
                
 
                     if (this.FirstRemainderCount > 0)
@@ -433,7 +433,7 @@ namespace PowerUpKit_VSTO.Controller
 
                     break;
                 // Quarter headers follow the Year layout, with Count - 1 full columns.
-                case "Quarter":
+                case UtilConst.quarter:
                     if (this.FirstRemainderCount > 0)
                     {
                         //最初に挿入する垂直ヘッダー
@@ -557,7 +557,7 @@ namespace PowerUpKit_VSTO.Controller
                     break;
                 // Month headers. The first opening line uses LineWeight here, not the 3 used by
                 // Year and Quarter.
-                case "Month":
+                case UtilConst.month:
                     if (this.FirstRemainderCount > 0)
                     {
                         shape = slide.Shapes.AddLine(currentValueX, currentValueY + OneColumnHeight, currentValueX, currentValueY + OneColumnHeight + sumHeight);
@@ -643,11 +643,11 @@ namespace PowerUpKit_VSTO.Controller
 
                     break;
 
-                case "Week":
+                case UtilConst.week:
                     break;
                 // One column per day, Count + 1 in all, from StartDatetime through StartDatetime +
                 // Count days. No partial columns are used.
-                case "Day":
+                case UtilConst.day:
                     shape = slide.Shapes.AddLine(currentValueX, currentValueY + OneColumnHeight, currentValueX, currentValueY + OneColumnHeight + sumHeight);
                     shape.Line.DashStyle = MsoLineDashStyle.msoLineSolid;
                     shape.Line.Weight = 3f;
