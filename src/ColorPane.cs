@@ -130,7 +130,7 @@ namespace PowerUpKit_VSTO
             }
         }
 
-        #region Colerpane Setting etc
+        #region Colorpane Setting etc
 
         /// <summary>
         /// Shows the colours of the first selected shape. The numeric fields and transparency are

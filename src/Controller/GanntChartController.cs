@@ -55,11 +55,11 @@ namespace PowerUpKit_VSTO.Controller
         public float HeaderWidthCm = 0;
         public float HeaderHeightCm = 0;
 
+        public float sumWidth;
         /// <summary>
         /// Used as the length of every vertical divider, measured down from the bottom of the
-        /// header row. insertGanntChart reads this field as it stands and never computes it.
+        /// header row. insertGanntChart reads this field as it stands; ImportTasks sets it.
         /// </summary>
-        public float sumWidth;
         public float sumHeight;
 
         public List<GanntCahrtTask> GanntCahrtTasks = new List<GanntCahrtTask>();
