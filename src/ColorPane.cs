@@ -147,6 +147,12 @@ namespace PowerUpKit_VSTO
             // blue. For example, PowerPoint red 0x0000FF comes back as B=255.
             Color fillColor = Color.FromArgb(fillForeColorObject.RGB);
 
+            // The check box shows the first shape's state without its CheckedChanged handler,
+            // which would write that state to every selected shape.
+            FillNoneCheckBox.CheckedChanged -= FillNoneCheckBox_CheckedChanged;
+            FillNoneCheckBox.Checked = selection.ShapeRange[1].Fill.Visible == MsoTriState.msoFalse;
+            FillNoneCheckBox.CheckedChanged += FillNoneCheckBox_CheckedChanged;
+
             // An invisible fill disables the colour and transparency inputs, but FillNoneCheckBox
             // stays enabled so the fill can be switched back on.
             if (selection.ShapeRange[1].Fill.Visible == MsoTriState.msoFalse)
@@ -156,17 +162,9 @@ namespace PowerUpKit_VSTO
                 FillGNumericUpDown.Enabled = false;
                 FillBNumericUpDown.Enabled = false;
                 TransparencyNumericUpDown.Enabled = false;
-                // The check box shows the first shape's state without its CheckedChanged handler,
-                // which would write that state to every selected shape.
-                FillNoneCheckBox.CheckedChanged -= FillNoneCheckBox_CheckedChanged;
-                FillNoneCheckBox.Checked = true;
-                FillNoneCheckBox.CheckedChanged += FillNoneCheckBox_CheckedChanged;
             }
             else
             {
-                FillNoneCheckBox.CheckedChanged -= FillNoneCheckBox_CheckedChanged;
-                FillNoneCheckBox.Checked = false;
-                FillNoneCheckBox.CheckedChanged += FillNoneCheckBox_CheckedChanged;
                 if (shapeCount == 1)
                 {
                     FillColorBox.BackColor = Color.FromArgb((int)FillRNumericUpDown.Value,
@@ -195,6 +193,10 @@ namespace PowerUpKit_VSTO
             // red.
             Color lineColor = Color.FromArgb(lineForeColorObject.RGB);
 
+            LineNoneCheckBox.CheckedChanged -= LineNoneCheckBox_CheckedChanged;
+            LineNoneCheckBox.Checked = selection.ShapeRange[1].Line.Visible == MsoTriState.msoFalse;
+            LineNoneCheckBox.CheckedChanged += LineNoneCheckBox_CheckedChanged;
+
             if (selection.ShapeRange[1].Line.Visible == MsoTriState.msoFalse)
             {
                 LineColorButton.Enabled = false;
@@ -203,15 +205,9 @@ namespace PowerUpKit_VSTO
                 LineBNumericUpDown.Enabled = false;
                 LineWeightNumericUpDown.Enabled = false;
                 LineDashStyleComboBox.Enabled = false;
-                LineNoneCheckBox.CheckedChanged -= LineNoneCheckBox_CheckedChanged;
-                LineNoneCheckBox.Checked = true;
-                LineNoneCheckBox.CheckedChanged += LineNoneCheckBox_CheckedChanged;
             }
             else
             {
-                LineNoneCheckBox.CheckedChanged -= LineNoneCheckBox_CheckedChanged;
-                LineNoneCheckBox.Checked = false;
-                LineNoneCheckBox.CheckedChanged += LineNoneCheckBox_CheckedChanged;
                 if (shapeCount == 1)
                 {
                     // The crossed channels put the shape's red into the R field, as with the fill.
