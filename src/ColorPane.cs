@@ -182,8 +182,6 @@ namespace PowerUpKit_VSTO
                     FillRNumericUpDown.Value = fillColor.B;
                     FillGNumericUpDown.Value = fillColor.G;
                     FillBNumericUpDown.Value = fillColor.R;
-
-                    FillNoneCheckBox.Checked = selection.ShapeRange[1].Fill.Visible == MsoTriState.msoFalse;
                 }
             }
 
@@ -223,7 +221,6 @@ namespace PowerUpKit_VSTO
                     // with two decimals. A weight above 300 would make the Value assignment throw;
                     // a negative one is shown as 0, as below.
                     LineWeightNumericUpDown.Value = Math.Max(0, (decimal)selection.ShapeRange[1].Line.Weight);
-                    LineNoneCheckBox.Checked = selection.ShapeRange[1].Line.Visible == MsoTriState.msoFalse;
 
                     //線スタイルの初期値設定
                     switch (selection.ShapeRange[1].Line.DashStyle)
