@@ -217,11 +217,6 @@ namespace PowerUpKit_VSTO
                                                (int)LineBNumericUpDown.Value);
 
 
-                    // Line.Weight is shown in points. The field allows 0 to 300 in steps of 0.25
-                    // with two decimals. A weight above 300 would make the Value assignment throw;
-                    // a negative one is shown as 0, as below.
-                    LineWeightNumericUpDown.Value = Math.Max(0, (decimal)selection.ShapeRange[1].Line.Weight);
-
                     //線スタイルの初期値設定
                     switch (selection.ShapeRange[1].Line.DashStyle)
                     {
@@ -251,6 +246,8 @@ namespace PowerUpKit_VSTO
                             break;
                     }
 
+                    // Line.Weight is shown in points. The field allows 0 to 300 in steps of 0.25
+                    // with two decimals. A weight above 300 would make the Value assignment throw.
                     //線が途切れている場合にはNumericのvalueには「0」を表示する（PowerPointだと「1.32E-38」と表示されるため）
                     if (selection.ShapeRange[1].Line.Weight < 0)
                     {
