@@ -299,14 +299,14 @@ namespace PowerUpKit_VSTO
         /// </summary>
         private void FillColorButton_Click(object sender, EventArgs e)
         {
-            ColorDialog loaFillColorData = new ColorDialog();
-            loaFillColorData.AllowFullOpen = true;
-            if (loaFillColorData.ShowDialog() == DialogResult.OK)
+            ColorDialog colorDialog = new ColorDialog();
+            colorDialog.AllowFullOpen = true;
+            if (colorDialog.ShowDialog() == DialogResult.OK)
             {
-                FillColorBox.BackColor = loaFillColorData.Color;
-                FillRNumericUpDown.Value = loaFillColorData.Color.R;
-                FillGNumericUpDown.Value = loaFillColorData.Color.G;
-                FillBNumericUpDown.Value = loaFillColorData.Color.B;
+                FillColorBox.BackColor = colorDialog.Color;
+                FillRNumericUpDown.Value = colorDialog.Color.R;
+                FillGNumericUpDown.Value = colorDialog.Color.G;
+                FillBNumericUpDown.Value = colorDialog.Color.B;
 
                 PowerPoint.Selection sel = actionController.getActiveSelection();
                 // The loop bound comes from the live window selection, while the writes go through
@@ -446,14 +446,14 @@ namespace PowerUpKit_VSTO
         /// </summary>
         private void LineColorButton_Click(object sender, EventArgs e)
         {
-            ColorDialog loaLineColorData = new ColorDialog();
-            loaLineColorData.AllowFullOpen = true;
-            if (loaLineColorData.ShowDialog() == DialogResult.OK)
+            ColorDialog colorDialog = new ColorDialog();
+            colorDialog.AllowFullOpen = true;
+            if (colorDialog.ShowDialog() == DialogResult.OK)
             {
-                LineColorBox.BackColor = loaLineColorData.Color;
-                LineRNumericUpDown.Value = loaLineColorData.Color.R;
-                LineGNumericUpDown.Value = loaLineColorData.Color.G;
-                LineBNumericUpDown.Value = loaLineColorData.Color.B;
+                LineColorBox.BackColor = colorDialog.Color;
+                LineRNumericUpDown.Value = colorDialog.Color.R;
+                LineGNumericUpDown.Value = colorDialog.Color.G;
+                LineBNumericUpDown.Value = colorDialog.Color.B;
                 PowerPoint.Selection sel = actionController.getActiveSelection();
                 for (int i = 1; i <= pptApp.ActiveWindow.Selection.ShapeRange.Count; i++)
                 {
@@ -648,19 +648,19 @@ namespace PowerUpKit_VSTO
         /// </summary>
         private void FontColorButton_Click(object sender, EventArgs e)
         {
-            ColorDialog loFontColorData = new ColorDialog();
-            loFontColorData.AllowFullOpen = true;
-            if (loFontColorData.ShowDialog() == DialogResult.OK)
+            ColorDialog colorDialog = new ColorDialog();
+            colorDialog.AllowFullOpen = true;
+            if (colorDialog.ShowDialog() == DialogResult.OK)
             {
                 FontColorBox.Tag = true;
                 FontRNumericUpDown.Tag = true;
                 FontGNumericUpDown.Tag = true;
                 FontBNumericUpDown.Tag = true;
 
-                FontColorBox.BackColor = loFontColorData.Color;
-                FontRNumericUpDown.Value = loFontColorData.Color.R;
-                FontGNumericUpDown.Value = loFontColorData.Color.G;
-                FontBNumericUpDown.Value = loFontColorData.Color.B;
+                FontColorBox.BackColor = colorDialog.Color;
+                FontRNumericUpDown.Value = colorDialog.Color.R;
+                FontGNumericUpDown.Value = colorDialog.Color.G;
+                FontBNumericUpDown.Value = colorDialog.Color.B;
 
                 PowerPoint.Selection sel = actionController.getActiveSelection();
                 for (int i = 1; i <= pptApp.ActiveWindow.Selection.ShapeRange.Count; i++)
