@@ -120,12 +120,12 @@ namespace PowerUpKit_VSTO.Controller
             {
                 if (pptApp.ActiveWindow.Selection.ShapeRange.Count == 1)
                 {
-                    // The right edges are aligned, yet the correction uses Left. It still works
-                    // because all shapes move by the same amount.
                     pptApp.CommandBars.ExecuteMso("ObjectsAlignRightSmart");
                 }
                 else
                 {
+                    // The right edges are aligned, yet the correction uses Left. It still works
+                    // because all shapes move by the same amount.
                     Single val;
                     val = pptApp.ActiveWindow.Selection.ShapeRange[1].Left;
                     pptApp.ActiveWindow.Selection.ShapeRange.Align(Microsoft.Office.Core.MsoAlignCmd.msoAlignRights, Microsoft.Office.Core.MsoTriState.msoFalse);
