@@ -9,8 +9,8 @@ namespace PowerUpKit_VSTO.Controller
 {
     /// <summary>
     /// Builds a schedule chart on the first slide of the current selection from the public fields
-    /// below. The caller fills those fields and calls setActiveSelection before either method here,
-    /// because both read activeSelection.SlideRange[1].
+    /// below. The caller fills those fields and calls setActiveSelection before FitHeaderHeight or
+    /// insertGanntChart, because both read activeSelection.SlideRange[1].
     /// </summary>
     class GanntChartController
     {
